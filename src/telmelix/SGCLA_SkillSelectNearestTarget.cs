@@ -1,0 +1,13 @@
+using Sirenix.OdinInspector;
+using SGF.CS;
+using UnityEngine;
+
+namespace telmelix
+{
+    /// <summary>
+    /// Has no members, so attaching it adds no behaviour.
+    /// </summary>
+    public class SGCLA_SkillSelectNearestTarget : MonoBehaviour
+    {
+    }
+}
