@@ -1,12 +1,7 @@
 using System;
-using SimpleJSON;
-using Spine.Unity;
-using DG.Tweening;
-using DG.Tweening.Plugins.Options;
 using UnityEngine.Networking;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.SceneManagement;
 using TMPro;
 public partial class CC_ConditionbtWrapperAIMonsterBTMonsterRobnode236{
 /// <summary>

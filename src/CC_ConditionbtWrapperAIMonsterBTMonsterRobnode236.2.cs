@@ -1,10 +1,5 @@
-using ILRuntime.Runtime;
 using System;
-using BehaviorTimeline;
 using System.Runtime.CompilerServices;
-using Logic;
-using TableCfg;
-using Game;
 public partial class CC_ConditionbtWrapperAIMonsterBTMonsterRobnode236
 {
     /// <summary>

@@ -13,7 +13,7 @@ using XLua;
 /// constructors throws, the type fails with TypeInitializationException and stays unusable for the
 /// rest of the run.
 /// </summary>
-public class CC_ConditionbtWrapperAIMonsterBTMonsterRobnode236
+public partial class CC_ConditionbtWrapperAIMonsterBTMonsterRobnode236
 {
     /// <summary>
     /// This is public, mutable and shared by every user of the class. It starts false.

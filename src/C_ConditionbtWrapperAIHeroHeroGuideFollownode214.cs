@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using DG.Tweening;
 using TMPro;
 using UnityEngine.Playables;namespace XLua.TemplateEngine {
 	/// <summary>

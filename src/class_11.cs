@@ -1,4 +1,4 @@
-using FS;using System;using System.Collections;using System.Collections.Generic;using System.IO;using UnityEngine;using UnityEngine.SceneManagement;using UnityEngine.UI;public partial class CC_ConditionbtWrapperAIMonsterBTMonsterRobnode236
+using System;using System.Collections;using System.Collections.Generic;using System.IO;using UnityEngine;using UnityEngine.UI;public partial class CC_ConditionbtWrapperAIMonsterBTMonsterRobnode236
 {
     /// <summary>
     /// Every routine in this class follows one pattern. It reads the shared m_iaspx flag once at

@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using DG.Tweening;
-using DG.Tweening.Core;
 using Random = UnityEngine.Random;
 
 using UnityEngine.Playables;

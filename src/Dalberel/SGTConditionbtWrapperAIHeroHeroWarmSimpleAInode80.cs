@@ -1,9 +1,5 @@
-using DarkTonic.MasterAudio;
-using DG.Tweening;
-using Spine.Unity;
 using TMPro;
 using UnityEngine;
-using UnityEngine.Events;
 using UnityEngine.UI;
 
 namespace Dalberel

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using UnityEngine.SceneManagement;
-using DG.Tweening;
 using UnityEngine.Playables;
 
 namespace Dalberel

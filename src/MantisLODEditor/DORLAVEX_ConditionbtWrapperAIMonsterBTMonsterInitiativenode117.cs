@@ -6,25 +6,16 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Playables;
 using UnityEngine.EventSystems;
-using UnityEngine.Events;
-using UnityEngine.Assertions;
-using UnityEngine.SceneManagement;
 using UnityEngine.Networking;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.PostProcessing;
-using UnityEngine.Profiling;
-using UnityEngine.Serialization;
 using System.Runtime.CompilerServices;
 using Vector2 = UnityEngine.Vector2;
 using Vector3 = UnityEngine.Vector3;
 using Vector4 =  UnityEngine.Vector4;
 using Color = UnityEngine.Color;
 using Random = UnityEngine.Random;
-using DG.Tweening;
-using Spine;
-using Spine.Unity;
 using TMPro;
-using Sequence = DG.Tweening.Sequence;
 namespace  MantisLODEditor{
 /// <summary>
 /// Properties here are aliases over the private fields, so one field can be written under several

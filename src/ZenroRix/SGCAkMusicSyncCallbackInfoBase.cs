@@ -1,9 +1,4 @@
 using UnityEngine;
-using DG.Tweening;
-using DG.Tweening.Core;
-using DG.Tweening.Core.Enums;
-using DG.Tweening.Plugins.Core.PathCore;
-using DG.Tweening.Plugins;
 
 namespace ZenroRix
 {

@@ -1,12 +1,4 @@
 using UnityEngine;
-using SGF;
-using SGF.CS;
-using SGF.Pool;
-using Sirenix.OdinInspector;
-using SGF.ExcelData;
-using SGF.Log;
-using SGF.Fsm;
-using SGF.Utils;
 
 
 

@@ -1,8 +1,5 @@
 using UnityEngine;
-using SGF.CS;
-using DG.Tweening;
 using UnityEngine.Rendering;
-using Sirenix.OdinInspector;
 using UnityEngine.Rendering.PostProcessing;
 
 namespace telmelix

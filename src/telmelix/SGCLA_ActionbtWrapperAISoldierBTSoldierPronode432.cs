@@ -1,8 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using SGF.CS;
-using Sirenix.OdinInspector;
 using XLua;
 
 namespace telmelix

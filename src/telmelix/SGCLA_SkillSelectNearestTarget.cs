@@ -1,5 +1,3 @@
-using Sirenix.OdinInspector;
-using SGF.CS;
 using UnityEngine;
 
 namespace telmelix

@@ -1,6 +1,4 @@
 using UnityEngine;
-using DataAsset;
-using tutorial.proto;
 using UnityEngine.UI;
 using System.Security;
 

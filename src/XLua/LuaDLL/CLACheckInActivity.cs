@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.Playables;
-using DG.Tweening;
 using UnityEngine.UI;
 namespace XLua.LuaDLL
 {
