@@ -70,7 +70,7 @@ namespace UnityEngine
         }
     }
 
-    public class Collider : Component
+    public partial class Collider : Component
     {
         public bool isTrigger;
     }
@@ -100,7 +100,7 @@ namespace UnityEngine
         }
     }
 
-    public class Texture : Object
+    public partial class Texture : Object
     {
         public virtual int width { get; set; }
         public virtual int height { get; set; }
