@@ -1,0 +1,8 @@
+namespace telmelix
+{
+    public enum HTTP_TYPE
+    {
+        GET,
+        POST,
+    }
+}
