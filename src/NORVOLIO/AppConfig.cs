@@ -55,5 +55,15 @@ namespace NORVOLIO
         {
             get { return Get("decode_key"); }
         }
+
+        public static string Channel
+        {
+            get { return Get("channel"); }
+        }
+
+        public static string ABCompressType
+        {
+            get { return Get("ab_compress_type"); }
+        }
     }
 }

@@ -147,7 +147,7 @@ namespace telmelix
         /// The order matters. First comes the tint quad, then layer 20 with a solid clear, then an
         /// edge quad, and last layer 21 with only depth cleared so it draws over what came before.
         /// </summary>
-        protected override void CBCreateCollisionShape()
+        protected override void DoPostRender()
         {
 
             // A near-transparent colour skips the quad entirely.
@@ -159,11 +159,11 @@ namespace telmelix
 
                 // LoadOrtho maps 0..1 to the whole screen, so the quad covers the screen.
                 GL.LoadOrtho();
-                m_material.SetPass(0);
                 m_material.SetFloat("_R", m_iparser.r);
                 m_material.SetFloat("_G", m_iparser.g);
                 m_material.SetFloat("_B", m_iparser.b);
                 m_material.SetFloat("_Alpha", m_iparser.a);
+                m_material.SetPass(0);
 
 
                 GL.Begin(GL.QUADS);
@@ -191,11 +191,11 @@ namespace telmelix
             {
                 GL.PushMatrix();
                 GL.LoadOrtho();
-                m_material.SetPass(0);
                 m_material.SetFloat("_R", Mm_iDepthBoundsCS.r);
                 m_material.SetFloat("_G", Mm_iDepthBoundsCS.g);
                 m_material.SetFloat("_B", Mm_iDepthBoundsCS.b);
                 m_material.SetFloat("_Alpha", Mm_iDepthBoundsCS.a);
+                m_material.SetPass(0);
                 GL.Begin(GL.QUADS);
                 GL.Vertex3(0, 0, 0.1f);
                 GL.Vertex3(1, 0, 0.1f);

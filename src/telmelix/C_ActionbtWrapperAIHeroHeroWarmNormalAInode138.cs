@@ -102,7 +102,6 @@ namespace telmelix
 							m_ghosts.RemoveAt(0);
 							ghost.UNFArena_ConfirmResutlForm(this, m_renderer, m_meshFilter, m_fswinging, m_isubsection, m_pstgrids);
 							m_ghosts.Add(ghost);
-							ACTHandleOnDestroyCallback();
 						}
 						else
 						{

@@ -47,7 +47,7 @@ namespace telmelix
 		/// </summary>
 		private void OnDisable()
 		{
-			if (s_instance != null)
+			if (s_instance == this)
 			{
 				UnityEngine.Object.Destroy(s_instance);
 				s_instance = null;

@@ -1,0 +1,9 @@
+namespace ABS
+{
+    public enum ABCompressType
+    {
+        None,
+        LZ4,
+        LZMA,
+    }
+}
