@@ -43,6 +43,7 @@ namespace NORVOLIO
         {
             m_luaEnv = new LuaEnv();
             m_luaEnv.AddLoader(LoadFromBundle);
+            m_luaEnv.Global.Set("SDKHelper", SDKHelper.Instance);
         }
 
         private byte[] LoadFromBundle(ref string filepath)

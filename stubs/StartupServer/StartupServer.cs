@@ -19,20 +19,20 @@ namespace StartupServer
     {
         private readonly HttpListener m_listener = new HttpListener();
         private readonly byte[] m_bundle;
-        private readonly string m_baseUrl;
 
         /// <summary>The key the sign is checked with.</summary>
         public string SignKey { get; set; }
         /// <summary>How many bundle downloads still fail with 500.</summary>
         public int FailDownloads { get; set; }
         public int StartupRequests { get; private set; }
+        public string BaseUrl { get; }
 
         public Server(int port, string signKey, string luaFolder)
         {
             SignKey = signKey;
-            m_baseUrl = "http://127.0.0.1:" + port;
+            BaseUrl = "http://127.0.0.1:" + port;
             m_bundle = Zip(luaFolder);
-            m_listener.Prefixes.Add(m_baseUrl + "/");
+            m_listener.Prefixes.Add(BaseUrl + "/");
             m_listener.Start();
             m_listener.BeginGetContext(OnRequest, null);
         }
@@ -119,8 +119,8 @@ namespace StartupServer
                 ["forbidden"] = "0",
                 ["res_version"] = form.GetValueOrDefault("res_version", ""),
                 ["is_cut"] = "0",
-                ["logserver"] = m_baseUrl + "/log",
-                ["lua_ab_url"] = m_baseUrl + "/lua",
+                ["logserver"] = BaseUrl + "/log",
+                ["lua_ab_url"] = BaseUrl + "/lua",
                 ["need_download_lua"] = "1",
             };
             return JsonSerializer.Serialize(new { code = 1, data });

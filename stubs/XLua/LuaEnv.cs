@@ -15,11 +15,10 @@ namespace XLua
     }
 
     /// <summary>A Lua value held from C# through a registry reference.</summary>
-    public abstract class LuaBase : IDisposable
+    public abstract class LuaBase
     {
         protected int luaReference;
         protected LuaEnv luaEnv;
-        bool disposed;
 
         protected LuaBase(int reference, LuaEnv luaenv)
         {
@@ -29,15 +28,7 @@ namespace XLua
 
         ~LuaBase()
         {
-            if (!disposed) luaEnv.refsToRelease.Enqueue(luaReference);
-        }
-
-        public void Dispose()
-        {
-            if (disposed) return;
-            disposed = true;
-            GC.SuppressFinalize(this);
-            luaEnv.ReleaseRef(luaReference);
+            luaEnv.refsToRelease.Enqueue(luaReference);
         }
 
         internal void PushRef(IntPtr L) => LuaDLL.Lua.lua_getref(L, luaReference);
@@ -106,6 +97,8 @@ namespace XLua
 
     public class LuaEnv : IDisposable
     {
+        public delegate byte[] CustomLoader(ref string filepath);
+
         static readonly List<Action<LuaEnv, ObjectTranslator>> initers = new List<Action<LuaEnv, ObjectTranslator>>();
         static bool generatedIniterLooked;
 
@@ -167,6 +160,7 @@ return wrap, objmeta, clsmeta, common, setmetatable({}, { __mode = 'v' })
         public readonly ObjectTranslator translator;
         public readonly LuaTable Global;
         internal readonly ConcurrentQueue<int> refsToRelease = new ConcurrentQueue<int>();
+        readonly List<CustomLoader> loaders = new List<CustomLoader>();
 
         public static void AddIniter(Action<LuaEnv, ObjectTranslator> initer)
         {
@@ -215,6 +209,37 @@ return wrap, objmeta, clsmeta, common, setmetatable({}, { __mode = 'v' })
             if (type != null) RuntimeHelpers.RunClassConstructor(type.TypeHandle);
         }
 
+        /// <summary>Lets require find modules through the loader, ahead of Lua's own searchers.</summary>
+        public void AddLoader(CustomLoader loader)
+        {
+            if (loaders.Count == 0)
+            {
+                int top = state.GetTop();
+                state.LoadString("table.insert(package.searchers, 2, ...)", "xlua_loaders");
+                translator.PushCSFunction(L, SearchLoaders);
+                if (state.PCall(1, 0, 0) != LuaStatus.OK) throw new LuaException(state.ToString(-1, false));
+                state.SetTop(top);
+            }
+            loaders.Add(loader);
+        }
+
+        int SearchLoaders(IntPtr l)
+        {
+            string name = LuaDLL.Lua.lua_tostring(l, 1);
+            foreach (CustomLoader loader in loaders)
+            {
+                string path = name;
+                byte[] chunk = loader(ref path);
+                if (chunk == null) continue;
+                KeraLua.Lua s = LuaDLL.Lua.State(l);
+                if (s.LoadBuffer(chunk, "@" + path) != LuaStatus.OK) return LuaDLL.Lua.luaL_error(l, s.ToString(-1, false));
+                s.PushString(path);
+                return 2;
+            }
+            LuaDLL.Lua.lua_pushstring(l, "\n\tno custom loader file '" + name + "'");
+            return 1;
+        }
+
         public object[] DoString(string chunk, string chunkName = "chunk")
         {
             return DoString(Encoding.UTF8.GetBytes(chunk), chunkName);
@@ -240,14 +265,9 @@ return wrap, objmeta, clsmeta, common, setmetatable({}, { __mode = 'v' })
             return results;
         }
 
-        internal void ReleaseRef(int reference)
-        {
-            if (!disposed) state.Unref(LuaRegistry.Index, reference);
-        }
-
         void ReleasePendingRefs()
         {
-            while (refsToRelease.TryDequeue(out int reference)) ReleaseRef(reference);
+            while (refsToRelease.TryDequeue(out int reference)) state.Unref(LuaRegistry.Index, reference);
         }
 
         bool disposed;
