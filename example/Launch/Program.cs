@@ -1,5 +1,6 @@
 // The start: does Unity's part for the launch scene. It creates the objects the code looks up,
-// adds GameLaunch to the loading screen and runs frames until the Lua game has started.
+// adds GameLaunch to the loading screen and runs frames until the Lua game has started. A line
+// typed on the console presses the notice dialog's button while it shows.
 using System;
 using System.Diagnostics;
 using System.Threading;
@@ -47,13 +48,27 @@ public static class Launch
     public static int Main(string[] args)
     {
         BuildScene().AddComponent<GameLaunch>();
+        UIHandleNotice notice = GameObject.Find("UIRoot/Launcher").transform.Find("UINotice").GetComponent<UIHandleNotice>();
+        int presses = 0;
+        new Thread(() => { while (Console.ReadLine() != null) Interlocked.Increment(ref presses); }) { IsBackground = true }.Start();
+        bool shown = false;
         var clock = Stopwatch.StartNew();
         while (!Friends.IsStarted)
         {
-            if (clock.Elapsed > TimeSpan.FromSeconds(60))
+            if (clock.Elapsed > TimeSpan.FromSeconds(60) && !notice.IsNoticeShowing())
             {
                 Console.Error.WriteLine("The Lua game did not start within 60 seconds.");
                 return 1;
+            }
+            if (notice.IsNoticeShowing() && !shown)
+            {
+                Console.WriteLine("Notice: " + notice.m_noticeTitleText.text + ": " + notice.m_noticeMsgText.text + " [" + notice.m_confirmBtnText.text + "] (press Enter)");
+                Interlocked.Exchange(ref presses, 0);
+            }
+            shown = notice.IsNoticeShowing();
+            if (shown && Interlocked.Exchange(ref presses, 0) > 0)
+            {
+                notice.OnClick();
             }
             EngineLoop.RunFrame(1f / 30f);
             Thread.Sleep(33);
