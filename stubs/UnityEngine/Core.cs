@@ -9,10 +9,8 @@ namespace UnityEngine
     public static class Debug
     {
         public static void Log(object message) => Console.Out.WriteLine(message);
-        public static void LogFormat(string format, params object[] args) => Console.Out.WriteLine(format, args);
         public static void LogWarning(object message) => Console.Out.WriteLine("Warning: " + message);
         public static void LogError(object message) => Console.Error.WriteLine("Error: " + message);
-        public static void LogErrorFormat(string format, params object[] args) => LogError(string.Format(format, args));
         public static void LogException(Exception e) => Console.Error.WriteLine("Exception: " + e);
     }
 
@@ -34,7 +32,6 @@ namespace UnityEngine
 
         /// <summary>The first enabled camera tagged "MainCamera".</summary>
         public static Camera main => Object.FindObjectsOfType<Camera>().FirstOrDefault(c => c.CompareTag("MainCamera"));
-        public static Camera[] allCameras => Object.FindObjectsOfType<Camera>();
 
         partial void TargetSize(ref int width, ref int height);
 
@@ -62,17 +59,10 @@ namespace UnityEngine
         }
 
         public Vector3 ScreenToWorldPoint(Vector3 p) => ViewportToWorldPoint(new Vector3(p.x / pixelWidth, p.y / pixelHeight, p.z));
-
-        public Vector3 WorldToScreenPoint(Vector3 p)
-        {
-            Vector3 v = WorldToViewportPoint(p);
-            return new Vector3(v.x * pixelWidth, v.y * pixelHeight, v.z);
-        }
     }
 
     public partial class Collider : Component
     {
-        public bool isTrigger;
     }
 
     public class Collider2D : Behaviour
@@ -153,19 +143,14 @@ namespace UnityEngine
         }
 
         private T Get<T>(string key) => m_props.TryGetValue(key, out object v) && v is T t ? t : default;
-        public bool HasProperty(string key) => m_props.ContainsKey(key);
         public float GetFloat(string key) => Get<float>(key);
         public void SetFloat(string key, float value) => m_props[key] = value;
-        public int GetInt(string key) => Get<int>(key);
-        public void SetInt(string key, int value) => m_props[key] = value;
         public Color GetColor(string key) => Get<Color>(key);
         public void SetColor(string key, Color value) => m_props[key] = value;
         public Vector4 GetVector(string key) => Get<Vector4>(key);
-        public void SetVector(string key, Vector4 value) => m_props[key] = value;
         public Texture GetTexture(string key) => Get<Texture>(key);
         public void SetTexture(string key, Texture value) => m_props[key] = value;
         public Color color { get => GetColor("_Color"); set => SetColor("_Color", value); }
-        public Texture mainTexture { get => GetTexture("_MainTex"); set => SetTexture("_MainTex", value); }
     }
 }
 

@@ -14,7 +14,6 @@ namespace UnityEngine
         public static float unscaledDeltaTime { get; set; } = 1f / 60f;
         public static float time { get; internal set; }
         public static float unscaledTime { get; internal set; }
-        public static float realtimeSinceStartup => unscaledTime;
         public static float timeScale { get; set; } = 1f;
         public static int frameCount { get; internal set; }
     }
@@ -143,7 +142,6 @@ namespace UnityEngine
 
         internal static void QueueDestroy(Object obj, float at) => s_destroys.Add((obj, at));
         internal static void QueueInvoke(MonoBehaviour mb, string method, float at) => s_invokes.Add((mb, method, at));
-        internal static void CancelInvokes(MonoBehaviour mb) => s_invokes.RemoveAll(i => i.mb == mb);
 
         private static IEnumerable<MonoBehaviour> Running() =>
             GameObject.s_all.ToArray().Where(g => g.activeInHierarchy)

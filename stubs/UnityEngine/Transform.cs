@@ -105,7 +105,6 @@ namespace UnityEngine
                 GameObject.Propagate(gameObject, !wasActive);
         }
 
-        public int GetSiblingIndex() => m_parent == null ? 0 : m_parent.m_children.IndexOf(this);
 
         public void SetSiblingIndex(int index)
         {
@@ -115,7 +114,6 @@ namespace UnityEngine
         }
 
         public void SetAsFirstSibling() => SetSiblingIndex(0);
-        public void SetAsLastSibling() => SetSiblingIndex(int.MaxValue);
 
         /// <summary>A child by name or path ("A/B"), inactive children included.</summary>
         public Transform Find(string path)
@@ -132,12 +130,6 @@ namespace UnityEngine
                 t = next;
             }
             return t;
-        }
-
-        public bool IsChildOf(Transform p)
-        {
-            for (Transform t = this; t != null; t = t.m_parent) if (t == p) return true;
-            return false;
         }
     }
 }
