@@ -40,7 +40,6 @@ namespace UnityEngine.Networking
     public class UnityWebRequestAsyncOperation : AsyncOperation
     {
         internal UnityWebRequest m_request;
-        public UnityWebRequest webRequest => m_request;
         public override bool isDone { get => m_request.isDone; protected set { } }
     }
 
