@@ -1,8 +1,9 @@
 using System.Collections;
 using UnityEngine;
+using UnityEngine.UI;
 
 /// <summary>
-/// The audit-mode login panel: shown before loading, it waits for its login button.
+/// The audit-mode login panel: shown before loading, it waits for its login button "LoginBtn".
 /// </summary>
 public class UILogin
 {
@@ -12,6 +13,7 @@ public class UILogin
     public UILogin(GameObject root)
     {
         m_root = root;
+        root.transform.Find("LoginBtn").GetComponent<Button>().onClick.AddListener(OnLoginClick);
     }
 
     public void Show()

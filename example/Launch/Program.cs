@@ -1,6 +1,6 @@
 // The start: does Unity's part for the launch scene. It creates the objects the code looks up,
 // adds GameLaunch to the loading screen and runs frames until the Lua game has started. A line
-// typed on the console presses the notice dialog's button while it shows.
+// typed on the console presses the notice dialog's button, or the login panel's, while it shows.
 using System;
 using System.Diagnostics;
 using System.Threading;
@@ -34,7 +34,9 @@ public static class Launch
         Child(bg, "msgText", typeof(Text));
         Child(Child(bg, "confirmBtn", typeof(Image)), "confirmBtnText", typeof(Text));
         notice.AddComponent<UIHandleNotice>();
-        Child(launcher, "UILogin").SetActive(false);
+        var login = Child(launcher, "UILogin");
+        Child(login, "LoginBtn", typeof(Image), typeof(Button));
+        login.SetActive(false);
 
         var loading = Child(launcher, "UILoading");
         Child(loading, "Tips", typeof(Text));
@@ -48,27 +50,41 @@ public static class Launch
     public static int Main(string[] args)
     {
         BuildScene().AddComponent<GameLaunch>();
-        UIHandleNotice notice = GameObject.Find("UIRoot/Launcher").transform.Find("UINotice").GetComponent<UIHandleNotice>();
+        Transform launcher = GameObject.Find("UIRoot/Launcher").transform;
+        UIHandleNotice notice = launcher.Find("UINotice").GetComponent<UIHandleNotice>();
+        GameObject login = launcher.Find("UILogin").gameObject;
         int presses = 0;
         new Thread(() => { while (Console.ReadLine() != null) Interlocked.Increment(ref presses); }) { IsBackground = true }.Start();
         bool shown = false;
         var clock = Stopwatch.StartNew();
         while (!Friends.IsStarted)
         {
-            if (clock.Elapsed > TimeSpan.FromSeconds(60) && !notice.IsNoticeShowing())
+            bool noticeShows = notice.IsNoticeShowing();
+            if (clock.Elapsed > TimeSpan.FromSeconds(60))
             {
                 Console.Error.WriteLine("The Lua game did not start within 60 seconds.");
                 return 1;
             }
-            if (notice.IsNoticeShowing() && !shown)
+            if ((noticeShows || login.activeSelf) && !shown)
             {
-                Console.WriteLine("Notice: " + notice.m_noticeTitleText.text + ": " + notice.m_noticeMsgText.text + " [" + notice.m_confirmBtnText.text + "] (press Enter)");
+                Console.WriteLine(noticeShows ? "Notice: " + notice.m_noticeTitleText.text + ": " + notice.m_noticeMsgText.text + " [" + notice.m_confirmBtnText.text + "] (press Enter)" : "Login panel (press Enter to log in)");
                 Interlocked.Exchange(ref presses, 0);
             }
-            shown = notice.IsNoticeShowing();
+            shown = noticeShows || login.activeSelf;
+            if (shown)
+            {
+                clock.Restart();
+            }
             if (shown && Interlocked.Exchange(ref presses, 0) > 0)
             {
-                notice.OnClick();
+                if (noticeShows)
+                {
+                    notice.OnClick();
+                }
+                else
+                {
+                    login.transform.Find("LoginBtn").GetComponent<Button>().onClick.Invoke();
+                }
             }
             EngineLoop.RunFrame(1f / 30f);
             Thread.Sleep(33);

@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.IO;
 using ABS;
@@ -56,9 +57,15 @@ namespace NORVOLIO
             return script == null ? null : script.bytes;
         }
 
+        /// <summary>
+        /// Loads the main script, hands its SDK message receiver SDKCallLua to SDKHelper and starts
+        /// the game.
+        /// </summary>
         public void StartGame()
         {
-            m_luaEnv.DoString("require 'Main'\nStart()", "XLuaManager.StartGame");
+            m_luaEnv.DoString("require 'Main'", "XLuaManager.StartGame");
+            SDKHelper.Instance.SDKCallLuaCallback = m_luaEnv.Global.Get<Action<string>>("SDKCallLua");
+            m_luaEnv.DoString("Start()", "XLuaManager.StartGame");
         }
     }
 }

@@ -1,7 +1,8 @@
 // Stand-in for the game's startup server, on 127.0.0.1 (port from AppConfig.json's startup_url):
 // POST /startup checks the form's sign and answers the startup parameters; GET
-// /lua/lualua.assetbundle serves the Lua bundle (a zip of lua/); POST /api/echo answers the form
-// back as JSON.
+// /lua/lualua.assetbundle serves the Lua bundle (a zip of lua/); the internal build's bundle
+// folder /res/ serves res_version.bytes and the same bundle; POST /api/echo answers the form back
+// as JSON.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -24,6 +25,10 @@ namespace StartupServer
         public string SignKey { get; set; }
         /// <summary>How many bundle downloads still fail with 500.</summary>
         public int FailDownloads { get; set; }
+        /// <summary>Answers isheshen "1": the launcher runs in audit mode.</summary>
+        public bool AuditMode { get; set; }
+        /// <summary>The resource version the bundle folder serves.</summary>
+        public string ResVersion { get; set; } = "";
         public int StartupRequests { get; private set; }
         public string BaseUrl { get; }
 
@@ -70,14 +75,18 @@ namespace StartupServer
                 StartupRequests++;
                 Answer(ctx, 200, "application/json", Encoding.UTF8.GetBytes(Startup(form)));
             }
-            else if (path == "/lua/lualua.assetbundle" && FailDownloads > 0)
+            else if ((path == "/lua/lualua.assetbundle" || path == "/res/lualua.assetbundle") && FailDownloads > 0)
             {
                 FailDownloads--;
                 Answer(ctx, 500, "text/plain", Encoding.UTF8.GetBytes("download failed"));
             }
-            else if (path == "/lua/lualua.assetbundle")
+            else if (path == "/lua/lualua.assetbundle" || path == "/res/lualua.assetbundle")
             {
                 Answer(ctx, 200, "application/octet-stream", m_bundle);
+            }
+            else if (path == "/res/res_version.bytes")
+            {
+                Answer(ctx, 200, "text/plain", Encoding.UTF8.GetBytes(ResVersion));
             }
             else if (path == "/api/echo")
             {
@@ -114,7 +123,7 @@ namespace StartupServer
             }
             var data = new Dictionary<string, string>
             {
-                ["isheshen"] = "0",
+                ["isheshen"] = AuditMode ? "1" : "0",
                 ["in_white_list"] = "1",
                 ["forbidden"] = "0",
                 ["res_version"] = form.GetValueOrDefault("res_version", ""),
@@ -142,7 +151,10 @@ namespace StartupServer
 
     public static class Program
     {
-        /// <summary>Options: --fail-first-download makes the first bundle download fail.</summary>
+        /// <summary>
+        /// Options: --fail-first-download makes the first bundle download fail; --audit answers
+        /// audit mode.
+        /// </summary>
         public static void Main(string[] args)
         {
             string dir = AppContext.BaseDirectory;
@@ -153,6 +165,8 @@ namespace StartupServer
             {
                 server.FailDownloads = 1;
             }
+            server.AuditMode = args.Contains("--audit");
+            server.ResVersion = File.ReadAllText(Path.Combine(dir, "res_version.bytes"));
             Console.WriteLine("startup server listening on 127.0.0.1:" + port);
             System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
         }

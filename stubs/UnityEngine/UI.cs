@@ -1,7 +1,8 @@
-// Stand-in for Unity's UI basics: RectTransform geometry, Canvas, Graphic/Text/Image, and the
-// event system's raycast (GraphicRaycaster, PointerEventData, RaycastResult).
+// Stand-in for Unity's UI basics: RectTransform geometry, Canvas, Graphic/Text/Image, Button and
+// its UnityEvent, and the event system's raycast (GraphicRaycaster, PointerEventData, RaycastResult).
 using System.Collections.Generic;
 using System.Linq;
+using UnityEngine.Events;
 using UnityEngine.EventSystems;
 
 namespace UnityEngine
@@ -157,6 +158,11 @@ namespace UnityEngine.UI
         public float fillAmount = 1f;
     }
 
+    public class Button : UIBehaviour
+    {
+        public UnityEvent onClick = new UnityEvent();
+    }
+
     public class RawImage : MaskableGraphic
     {
         public Texture texture;
@@ -192,5 +198,19 @@ namespace UnityEngine.UI
             }
             resultAppendList.AddRange(hits.OrderByDescending(h => h.depth));
         }
+    }
+}
+
+namespace UnityEngine.Events
+{
+    public delegate void UnityAction();
+
+    public class UnityEvent
+    {
+        private UnityAction m_calls;
+
+        public void AddListener(UnityAction call) => m_calls += call;
+
+        public void Invoke() => m_calls?.Invoke();
     }
 }

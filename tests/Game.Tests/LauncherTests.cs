@@ -80,6 +80,22 @@ public class LauncherTests : IDisposable
     }
 
     [Fact]
+    public void AuditModeWaitsForTheLoginButtonThenLoadsOnTheAuditScreen()
+    {
+        m_server.AuditMode = true;
+        Start();
+        GameObject login = GameObject.Find("UIRoot/Launcher").transform.Find("UILogin").gameObject;
+        RunUntil(() => login.activeSelf);
+        for (int i = 0; i < 30; i++) EngineLoop.RunFrame(1f / 30f);
+        Assert.False(LuaGameStarted());
+        login.transform.Find("LoginBtn").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+        RunUntil(LuaGameStarted);
+        Assert.False(login.activeSelf);
+        var updater = GameObject.Find("UIRoot/Launcher/UILoading").GetComponent<LuaAssetbundleUpdater>();
+        Assert.IsType<UIVietnamLoading>(typeof(LuaAssetbundleUpdater).GetField("m_loadingUI", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(updater));
+    }
+
+    [Fact]
     public void RefusedSignIsRetriedEachSecond()
     {
         m_server.SignKey = "another key";
