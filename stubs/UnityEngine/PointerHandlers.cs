@@ -1,4 +1,4 @@
-// Stand-in for Unity's event-system pointer handler interfaces (UnityEngine.EventSystems).
+// Stand-in for Unity's event-system pointer, drag and scroll handler interfaces (UnityEngine.EventSystems).
 namespace UnityEngine.EventSystems
 {
     public interface IEventSystemHandler { }
@@ -16,5 +16,15 @@ namespace UnityEngine.EventSystems
     public interface IPointerClickHandler : IEventSystemHandler
     {
         void OnPointerClick(PointerEventData eventData);
+    }
+
+    public interface IDragHandler : IEventSystemHandler
+    {
+        void OnDrag(PointerEventData eventData);
+    }
+
+    public interface IScrollHandler : IEventSystemHandler
+    {
+        void OnScroll(PointerEventData eventData);
     }
 }

@@ -268,8 +268,9 @@ namespace XLua
                     }
                     if (type == typeof(Type))
                     {
-                        state.GetField(index, "UnderlyingSystemType");
-                        object underlying = GetObject(L, -1, type);
+                        state.PushString("UnderlyingSystemType");
+                        state.RawGet(index);
+                        object underlying = FastGetCSObj(L, -1) as Type;
                         state.Pop(1);
                         return underlying;
                     }

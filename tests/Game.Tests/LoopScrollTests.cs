@@ -64,7 +64,7 @@ public class LoopScrollTests
         Assert.Equal(-150f, Corner(views[2], 0).y, 3);
 
         filled.Clear();
-        scroll.OnScroll(new PointerEventData { scrollDelta = new Vector2(0, -250) });
+        scroll.GetComponent<IScrollHandler>().OnScroll(new PointerEventData { scrollDelta = new Vector2(0, -250) });
         EngineLoop.RunFrame();
         Assert.Equal(new[] { 3, 4, 5 }, filled);
         Assert.Equal(new[] { "item2", "item3", "item4", "item5" }, Live(scroll));
@@ -73,7 +73,7 @@ public class LoopScrollTests
 
         filled.Clear();
         Transform[] endViews = { views[4], views[5] };
-        scroll.OnDrag(new PointerEventData { delta = new Vector2(0, -250) });
+        scroll.GetComponent<IDragHandler>().OnDrag(new PointerEventData { delta = new Vector2(0, -250) });
         EngineLoop.RunFrame();
         Assert.Equal(new[] { 1, 0 }, filled);
         Assert.Equal(new[] { "item0", "item1", "item2", "item3" }, Live(scroll));
@@ -85,7 +85,7 @@ public class LoopScrollTests
         Assert.Equal(new[] { 0, 1, 2, 3 }, filled);
 
         filled.Clear();
-        scroll.OnDrag(new PointerEventData { delta = new Vector2(0, 10000) });
+        scroll.GetComponent<IDragHandler>().OnDrag(new PointerEventData { delta = new Vector2(0, 10000) });
         EngineLoop.RunFrame();
         Assert.Equal(49, filled.Max());
         Assert.Equal("item49", Live(scroll).Last());
@@ -101,7 +101,7 @@ public class LoopScrollTests
         Assert.Equal(new[] { 0, 1, 2 }, filled);
 
         filled.Clear();
-        scroll.OnDrag(new PointerEventData { delta = new Vector2(-250, 0) });
+        scroll.GetComponent<IScrollHandler>().OnScroll(new PointerEventData { scrollDelta = new Vector2(0, -250) });
         EngineLoop.RunFrame();
         Assert.Equal(new[] { 3, 4, 5 }, filled);
         Assert.Equal(new[] { "item2", "item3", "item4", "item5" }, Live(scroll));
@@ -109,12 +109,12 @@ public class LoopScrollTests
         Assert.Equal(-100f, Corner(views[3], 0).x, 3);
 
         filled.Clear();
-        scroll.OnDrag(new PointerEventData { delta = new Vector2(250, 0) });
+        scroll.GetComponent<IDragHandler>().OnDrag(new PointerEventData { delta = new Vector2(250, 0) });
         EngineLoop.RunFrame();
         Assert.Equal(new[] { 1, 0 }, filled);
         Assert.Equal(-150f, Corner(views[0], 0).x, 3);
 
-        scroll.OnDrag(new PointerEventData { delta = new Vector2(-10000, 0) });
+        scroll.GetComponent<IDragHandler>().OnDrag(new PointerEventData { delta = new Vector2(-10000, 0) });
         EngineLoop.RunFrame();
         Assert.Equal("item49", Live(scroll).Last());
         Assert.Equal(150f, Corner(views[49], 3).x, 3);

@@ -11,7 +11,7 @@ namespace UnityEngine.UI
     [LuaCallCSharp(GenFlag.No)]
     [Hotfix(HotfixFlag.Stateless)]
     [RequireComponent(typeof(RectTransform))]
-    public abstract class LoopScrollRect : UIBehaviour
+    public abstract class LoopScrollRect : UIBehaviour, IDragHandler, IScrollHandler
     {
         public LoopScrollPrefabSource prefabSource;
         /// <summary>The number of items. A negative count scrolls without end.</summary>
