@@ -70,17 +70,18 @@ namespace StartupServer
             string path = ctx.Request.Url.AbsolutePath;
             Console.WriteLine(ctx.Request.HttpMethod + " " + path);
             Dictionary<string, string> form = ReadForm(ctx.Request);
+            bool bundle = path == "/lua/lualua.assetbundle" || path == "/res/lualua.assetbundle";
             if (path == "/startup")
             {
                 StartupRequests++;
                 Answer(ctx, 200, "application/json", Encoding.UTF8.GetBytes(Startup(form)));
             }
-            else if ((path == "/lua/lualua.assetbundle" || path == "/res/lualua.assetbundle") && FailDownloads > 0)
+            else if (bundle && FailDownloads > 0)
             {
                 FailDownloads--;
                 Answer(ctx, 500, "text/plain", Encoding.UTF8.GetBytes("download failed"));
             }
-            else if (path == "/lua/lualua.assetbundle" || path == "/res/lualua.assetbundle")
+            else if (bundle)
             {
                 Answer(ctx, 200, "application/octet-stream", m_bundle);
             }
