@@ -144,9 +144,12 @@ namespace ABS
             {
                 m_fEither = !m_fEither;
             }
-            // Throws DivideByZeroException while m_stportant is 0. No method shown sets it to
-            // nonzero except ffMakeVariableId, which also divides by it.
-            m_studies = FFInitGeneralFuncList / m_stportant;
+            // Skipped while m_stportant is 0. No method shown sets it to nonzero; only
+            // ffMakeVariableId writes it, and only when it is already nonzero.
+            if (m_stportant != 0)
+            {
+                m_studies = FFInitGeneralFuncList / m_stportant;
+            }
             m_cSoC -= m_pderiva;
             m_stticipated = m_ppolar && m_clength;
         }
@@ -203,9 +206,11 @@ namespace ABS
             {
                 m_stticipated = !m_stticipated;
             }
-            // Divides by the field it writes, so the first call with the default 0 throws
-            // DivideByZeroException.
-            m_stportant = m_stamazing / m_stportant;
+            // Divides by the field it writes, so it is skipped while the field is 0.
+            if (m_stportant != 0)
+            {
+                m_stportant = m_stamazing / m_stportant;
+            }
             m_iLarge -= m_iLarge;
             m_pMaheux = m_cSoC / m_pMaheux;
             if (m_clength || m_pstPerlin)
