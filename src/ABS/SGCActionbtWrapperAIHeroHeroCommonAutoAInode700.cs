@@ -17,7 +17,7 @@ namespace ABS
         int m_hazard;
         public int m_ppro;
         float m_stfused;
-        String m_ivoice;
+        String m_ivoice = String.Empty;
         float m_pstdecrement;
         bool m_pmentions;
         float m_pDev;
