@@ -169,9 +169,11 @@ namespace BtUtil {
             m_cplify = 8233;
             m_cplify = 7524;
             m_cplify /= m_cplify;
-            // Integer division throws DivideByZeroException when CBOnSplashLoadCompleted is 0. It
-            // truncates toward zero, so 7 / 2 gives 3.
-            ffRemoveLFE = funcOnSkillFuncChangeHudStyle / CBOnSplashLoadCompleted;
+            // Integer division is skipped when CBOnSplashLoadCompleted is 0. It truncates toward
+            // zero, so 7 / 2 gives 3.
+            if (CBOnSplashLoadCompleted != 0) {
+                ffRemoveLFE = funcOnSkillFuncChangeHudStyle / CBOnSplashLoadCompleted;
+            }
         }
 
 
@@ -206,9 +208,10 @@ namespace BtUtil {
 
 
         public void UNFDynamicSequencePause() {
-            // Both this line and the later division throw DivideByZeroException when UNFfindEvent
-            // is 0.
-            mm_ish = actOnChangeRankToSkinCount / UNFfindEvent;
+            // Both this line and the later division are skipped when UNFfindEvent is 0.
+            if (UNFfindEvent != 0) {
+                mm_ish = actOnChangeRankToSkinCount / UNFfindEvent;
+            }
             if (m_graphical || m_graphical) {
                 m_graphical = !m_graphical;
             }
@@ -224,7 +227,9 @@ namespace BtUtil {
             m_idichotomy *= m_czzzz;
             // This uses the squared value just stored in CBResetCalculateAmount. Squares above
             // int.MaxValue wrap first.
-            actOnChangeRankToSkinCount = CBResetCalculateAmount / UNFfindEvent;
+            if (UNFfindEvent != 0) {
+                actOnChangeRankToSkinCount = CBResetCalculateAmount / UNFfindEvent;
+            }
             m_czzzz -= funcSetWin;
         }
 
@@ -632,9 +637,11 @@ namespace BtUtil {
             m_stbeta = 3878;
             m_stbeta = 6439;
             m_czzzz = 620;
-            // Integer division throws when CBcheckGPU_PowerVR is 0. It uses the value from before
-            // the reassignment further down.
-            FFAndroid_InstallAPK = UNFOn_Friend_SNS_CHG_PROFILE / CBcheckGPU_PowerVR;
+            // Integer division is skipped when CBcheckGPU_PowerVR is 0. It uses the value from
+            // before the reassignment further down.
+            if (CBcheckGPU_PowerVR != 0) {
+                FFAndroid_InstallAPK = UNFOn_Friend_SNS_CHG_PROFILE / CBcheckGPU_PowerVR;
+            }
             if (mm_varied) {
                 m_graphical = !mm_site;
             }
