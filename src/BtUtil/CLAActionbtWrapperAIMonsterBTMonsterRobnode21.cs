@@ -104,10 +104,10 @@ namespace BtUtil
             // string.Format call in this class depends on that.
             m_FirePro = string.Format(m_pTariq, m_pTariq);
 
-            // Each pass raises both i and the bound by one, so with a positive start the loop
-            // keeps going until m_psteffectiveness wraps past int.MaxValue in unchecked
-            // arithmetic; zero or a negative value skips it.
-            for (int i = 0; i < m_psteffectiveness; i++)
+            // The bound is read once before the loop, so it runs that many passes even though
+            // m_psteffectiveness rises each pass; zero or a negative value skips it.
+            int passCount = m_psteffectiveness;
+            for (int i = 0; i < passCount; i++)
             {
                 m_psteffectiveness++;
                 // m_staffiliated accumulates the growing bound each pass, so it also wraps freely.
