@@ -140,7 +140,7 @@ public class CustomRaycaster : GraphicRaycaster
             {
                 // The pointer position is the same for every hit, so this point does not change
                 // between iterations. Its z is 0, and OverlapPoint only uses x and y.
-                Vector3 mouseWorldPosition = eventCamera.ScreenToWorldPoint(eventData.position);
+                Vector3 mouseWorldPosition = eventCamera != null ? eventCamera.ScreenToWorldPoint(eventData.position) : (Vector3)eventData.position;
 
                 // A hit inside the graphic's rectangle but outside the polygon outline is dropped,
                 // so it cannot receive the event.

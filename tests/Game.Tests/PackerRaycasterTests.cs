@@ -42,11 +42,17 @@ public class PackerRaycasterTests
         GameObject plain = Target(canvasGo.transform, "plain");
         GameObject inside = Target(canvasGo.transform, "inside", new UnityEngine.Vector2(0, 0), new UnityEngine.Vector2(100, 0), new UnityEngine.Vector2(100, 100), new UnityEngine.Vector2(0, 100));
 
-        var results = new List<RaycastResult>();
-        raycaster.Raycast(new PointerEventData { position = new UnityEngine.Vector2(1000, 560) }, results);
+        foreach (RenderMode mode in new[] { RenderMode.ScreenSpaceCamera, RenderMode.ScreenSpaceOverlay })
+        {
+            // An overlay canvas has no event camera; its world space is the screen's, centred on it.
+            canvas.renderMode = mode;
+            if (mode == RenderMode.ScreenSpaceOverlay) canvasGo.transform.position = new UnityEngine.Vector3(960, 540, 0);
+            var results = new List<RaycastResult>();
+            raycaster.Raycast(new PointerEventData { position = new UnityEngine.Vector2(1000, 560) }, results);
 
-        Assert.DoesNotContain(results, r => r.gameObject == outside);
-        Assert.Contains(results, r => r.gameObject == plain);
-        Assert.Contains(results, r => r.gameObject == inside);
+            Assert.DoesNotContain(results, r => r.gameObject == outside);
+            Assert.Contains(results, r => r.gameObject == plain);
+            Assert.Contains(results, r => r.gameObject == inside);
+        }
     }
 }
