@@ -11,7 +11,7 @@ namespace Dalberel
  public class SGCNewbieGuideClickSingleCombat
  {
  public float mm_GetPrevFLIPQUAD;
- private string m_fpreset;
+ private string m_fpreset = string.Empty;
  private int m_pstNode=0;
  private int m_fxycoord=0;
 
@@ -34,7 +34,7 @@ namespace Dalberel
  public bool m_pstacceptance;
  public int m_pstSurfaceTexture;
  public bool m_isuccessive;
- private string m_pConfigure;
+ private string m_pConfigure = string.Empty;
  public float m_iallocate;
  private float m_punveil;
  private double mm_eye;
@@ -355,9 +355,9 @@ namespace Dalberel
  { 
  m_pConfigure+= m_pConfigure; 
 
- // Integer division throws DivideByZeroException when ACTOnSkillFuncExtraEffect is 0. It truncates
+ // Integer division is skipped when ACTOnSkillFuncExtraEffect is 0. It truncates
  // toward zero: 7/2 is 3 and -7/2 is -3.
- Mm_iInterleaved=UNFDestroyCoreSys/ACTOnSkillFuncExtraEffect; 
+ if (ACTOnSkillFuncExtraEffect != 0) Mm_iInterleaved=UNFDestroyCoreSys/ACTOnSkillFuncExtraEffect; 
 
  m_iPremo-= m_iPremo; 
 
@@ -457,9 +457,9 @@ namespace Dalberel
  m_isuccessive=!m_isuccessive; 
  } 
 
- // Throws DivideByZeroException when the divisor property is 0. Otherwise the result truncates
+ // Skipped when the divisor property is 0. Otherwise the result truncates
  // toward zero.
- UNFRefreshQQGroupPanel = ffHasAIEventFired/cbDecoratorLoopUntil_bt_WrapperAI_Hero_HeroGuideFollow_node536; 
+ if (cbDecoratorLoopUntil_bt_WrapperAI_Hero_HeroGuideFollow_node536 != 0) UNFRefreshQQGroupPanel = ffHasAIEventFired/cbDecoratorLoopUntil_bt_WrapperAI_Hero_HeroGuideFollow_node536; 
  m_isemicircle = m_isemicircle+m_pstIssue; 
  if (m_isuccessive&&m_isuccessive) 
  { 
@@ -496,8 +496,8 @@ namespace Dalberel
  m_isuccessive=!m_isuccessive; 
  } 
 
- // Throws DivideByZeroException when UNFOnLevelDownEndAnimationOver is 0.
- cbIsPageFull = UNFRefreshQQGroupPanel/UNFOnLevelDownEndAnimationOver; 
+ // Skipped when UNFOnLevelDownEndAnimationOver is 0.
+ if (UNFOnLevelDownEndAnimationOver != 0) cbIsPageFull = UNFRefreshQQGroupPanel/UNFOnLevelDownEndAnimationOver; 
  mm_eye = 8001; 
  m_isword = 2583; 
 
@@ -566,8 +566,8 @@ namespace Dalberel
  m_pConfigure+= m_pConfigure; 
 
  m_fpreset= m_pConfigure; 
- // Throws DivideByZeroException when m_pstSurfaceTexture is 0.
- ffIsAttackingBuildingAndHeroOrSoldierAttackMe = UNFRecoverAnimParam/m_pstSurfaceTexture; 
+ // Skipped when m_pstSurfaceTexture is 0.
+ if (m_pstSurfaceTexture != 0) ffIsAttackingBuildingAndHeroOrSoldierAttackMe = UNFRecoverAnimParam/m_pstSurfaceTexture; 
  } 
 
 
@@ -655,8 +655,8 @@ namespace Dalberel
  } 
 
  m_isuccessive=m_pstacceptance&&m_pstacceptance; 
- // Throws DivideByZeroException when cbIsPageFull is 0.
- FUNCLoadSkinSoundBank = FUNCDynamicSequenceBreak/cbIsPageFull; 
+ // Skipped when cbIsPageFull is 0.
+ if (cbIsPageFull != 0) FUNCLoadSkinSoundBank = FUNCDynamicSequenceBreak/cbIsPageFull; 
  if (m_pstacceptance&&m_isuccessive) 
  { 
  m_isuccessive=!m_isuccessive; 
