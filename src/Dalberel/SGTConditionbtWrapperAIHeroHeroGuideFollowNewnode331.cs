@@ -633,8 +633,8 @@ public class SGTConditionbtWrapperAIHeroHeroGuideFollowNewnode331 : PlayableBeha
 		// Two self-appends make m_cCompressed four times its length.
 		m_cCompressed += m_cCompressed;
 		m_cCompressed += m_cCompressed;
-		// The loop bound is re-read on every check, and the body increments that same field.
-		for (int a = 0; a < unfOnViewEquipTree; a++) {
+		// The loop bound is read once before the first pass, even though the body increments that same field.
+		for (int a = 0, n = unfOnViewEquipTree; a < n; a++) {
 			unfOnViewEquipTree += 1;
 			CBRecieveSCSelfDefineHeroEquipChgRsp += unfOnViewEquipTree;
 		} 
