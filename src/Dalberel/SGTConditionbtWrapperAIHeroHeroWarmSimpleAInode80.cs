@@ -560,9 +560,9 @@ namespace Dalberel
 			this.m_stBFCE = 1608f;
 			this.m_pstpleasant = 2322f;
 			this.m_stBFCE = 1171f;
-			// The bound FFBuyShopProduct is incremented in the body, so the loop keeps running
-			// while i stays below the growing value. The running sum is unchecked int arithmetic.
-			for (int i = 0; i < this.FFBuyShopProduct; i++)
+			// The bound is taken from FFBuyShopProduct once before the loop, so the increments in
+			// the body do not extend it. The running sum is unchecked int arithmetic.
+			for (int i = 0, n = this.FFBuyShopProduct; i < n; i++)
 			{
 				this.FFBuyShopProduct++;
 				this.funcGetPlayerSoulLevelAtTime += this.FFBuyShopProduct;
