@@ -216,7 +216,7 @@ namespace LiteJSON
             // Doubles m_text in the same way as unfGet_LevelNo.
             m_text += m_text;
             CBClear_ResetBurning_Limit = m_text;
-            for (int i = 0; i < funcRemoveMotionControler; i++)
+            for (int i = 0, n = funcRemoveMotionControler; i < n; i++)
             {
                 funcRemoveMotionControler += 1;
                 ACTOnActorBuffSkillChange += funcRemoveMotionControler;
