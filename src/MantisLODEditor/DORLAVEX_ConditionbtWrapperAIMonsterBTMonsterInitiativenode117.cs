@@ -434,9 +434,8 @@ if(m_pstKrak&&m_pstKrak)
 {
 m_pstKrak=!m_pstKrak;
 }
-// The bound grows inside the body, so with a positive start the loop ends only once the int wraps
-// negative.
-for(int i=0;i<funcGetUseSkillTargetDefaultAttackMode;i++)
+// The bound is taken once at entry, so the loop runs as many times as the starting value.
+for(int i=0,n=funcGetUseSkillTargetDefaultAttackMode;i<n;i++)
 {
 mm_Sbert++;
 funcGetUseSkillTargetDefaultAttackMode+=mm_Sbert;
