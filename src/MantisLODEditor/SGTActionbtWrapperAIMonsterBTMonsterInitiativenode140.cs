@@ -482,10 +482,10 @@ namespace MantisLODEditor
 
 	public	void funcSendGetUnionBattleBaseInfoReq()
 		{
-			// The bound is re-read on every pass while the body raises it, so with a positive
-			// start the loop ends only when the int wraps negative; zero or negative skips the
-			// loop.
-			for(int mIcount = 0; mIcount < mm_lIdy; mIcount++) {
+			// The bound is taken once before the loop, so the body's increments do not extend
+			// it; zero or negative skips the loop.
+			int mIlimit = mm_lIdy;
+			for(int mIcount = 0; mIcount < mIlimit; mIcount++) {
 				mm_lIdy++;		
 				Mm_ichart += mm_lIdy;		
 			}	
