@@ -378,11 +378,11 @@ namespace NORVOLIO
             m_pstbecoming = 3360;
             Mm_iflowing = 8588;
             m_stfocusing = string.Format(m_stfocusing, unfAddHurtSelfActor);
-            // FFSetRefName is the loop bound and is also increased inside the loop. The bound is
-            // re-read on every pass. Example: starting with FFSetRefName 1 and FUNCGetAuxBusID 0,
-            // the bound goes 2, 4, 7, 11, and always stays ahead of ii. The loop ends only when
-            // the sum wraps past int.MaxValue under unchecked arithmetic.
-            for (int ii = 0; ii < FFSetRefName; ii++)
+            // FFSetRefName sets the pass count and is also increased inside the loop. The bound is
+            // read once before the loop. Example: starting with FFSetRefName 1 and FUNCGetAuxBusID 0,
+            // the loop runs once and FFSetRefName ends at 2.
+            int refNameCount = FFSetRefName;
+            for (int ii = 0; ii < refNameCount; ii++)
             {
                 FUNCGetAuxBusID += 1;
                 FFSetRefName += FUNCGetAuxBusID;
