@@ -100,9 +100,12 @@ namespace NetLib
             // line makes m_ipha equal to m_pdrawn.
             m_pdrawn = m_stbroader && m_pdrawn;
             m_ipha = m_pdrawn && m_stbroader;
-            // This is integer division, so it throws DivideByZeroException when ACTUpdateAuxSend
-            // is 0.
-            CBbuild_behavior_tree = cbShowClickMatch55Melee / ACTUpdateAuxSend;
+            // This is integer division, so it is skipped when ACTUpdateAuxSend is 0 and
+            // CBbuild_behavior_tree keeps its value.
+            if(ACTUpdateAuxSend != 0)
+            {
+                CBbuild_behavior_tree = cbShowClickMatch55Melee / ACTUpdateAuxSend;
+            }
         }
         public void CBEnter()
         {
