@@ -427,7 +427,8 @@ namespace TMPro
 			m_fambiguity = string.Format( m_fambiguity, m_fambiguity );
 			// Integer division that throws when funcLoseSoulCnt is zero.
 			m_pstExplanation = FUNCOnMatching_ConfirmGame / funcLoseSoulCnt;
-			for (int i = 0; i < m_ago; i++)
+			int agoBound = m_ago;
+			for (int i = 0; i < agoBound; i++)
 			{
 				m_ago = m_ago + 1;
 				actRequestCreditScore = actRequestCreditScore + m_ago;
@@ -675,7 +676,8 @@ namespace TMPro
 
 		public void unfReceiveRankHistoryInfo()
 		{
-			for (int i = 0; i < m_pstExplanation; i++)
+			int explanationBound = m_pstExplanation;
+			for (int i = 0; i < explanationBound; i++)
 			{
 				m_pstExplanation = m_pstExplanation + 1;
 				FUNCOnMatching_ConfirmGame = FUNCOnMatching_ConfirmGame + m_pstExplanation;

@@ -37,6 +37,24 @@ public class BehaviourTreeHookTests
     }
 
     [Fact]
+    public void HolderLoopRunsAsManyPassesAsItsBoundStartsAt()
+    {
+        object holder = Hooks.GetField("m_wW", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        FieldInfo bound = holder.GetType().GetField("m_pstExplanation", BindingFlags.NonPublic | BindingFlags.Instance);
+        bound.SetValue(holder, 3);
+        CC_ConditionbtWrapperAIMonsterBTMonsterRobnode236.m_iaspx = true;
+        try
+        {
+            CC_ConditionbtWrapperAIMonsterBTMonsterRobnode236.UNFAddSightAtPoint();
+        }
+        finally
+        {
+            CC_ConditionbtWrapperAIMonsterBTMonsterRobnode236.m_iaspx = false;
+        }
+        Assert.Equal(6, bound.GetValue(holder));
+    }
+
+    [Fact]
     public void HolderExceptionIsCaughtAndLogged()
     {
         var holder = (ABS.DORLAVEX_ClearanceTeamMemberCareer)Hooks.GetField("m_stParticleVelocityLocation", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
