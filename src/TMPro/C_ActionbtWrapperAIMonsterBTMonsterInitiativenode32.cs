@@ -4,14 +4,14 @@ namespace TMPro
     {
         private double m_pJohannes;
         private bool Mm_iphiN;
-        private string m_icolorAndDensityFront;
+        private string m_icolorAndDensityFront = string.Empty;
         private float Mm_iaverages;
         public bool m_stBekaert;
         private float mm_unnecessary;
         private bool m_iAllocateTilesCS;
         private int m_fbilateral;
         private int m_copied;
-        private string m_cAnderrson;
+        private string m_cAnderrson = string.Empty;
         private int m_stembedded;
         private int m_pstfilters;
         private int Mm_ienumerate;
@@ -262,8 +262,11 @@ namespace TMPro
         {
             m_cAnderrson = m_cAnderrson + m_cAnderrson;
             m_cAnderrson = m_cAnderrson + m_cAnderrson;
-            // Integer division throws DivideByZeroException when the count property is 0.
-            funcDecoratorAlwaysSuccess_bt_WrapperAI_Hero_HeroGuideFollowNew_node448 = FFIsInGuildStep / FFCreateHeroBaseInfoData;
+            // Integer division is skipped when the count property is 0.
+            if (FFCreateHeroBaseInfoData != 0)
+            {
+                funcDecoratorAlwaysSuccess_bt_WrapperAI_Hero_HeroGuideFollowNew_node448 = FFIsInGuildStep / FFCreateHeroBaseInfoData;
+            }
             // This gives NaN when the value is 0, and keeps a NaN through to the products below.
             mm_unnecessary = mm_unnecessary / mm_unnecessary;
             m_iAllocateTilesCS = FUNCSetVariableFromString == true || Mm_iphiN == true;
