@@ -304,10 +304,9 @@ namespace TMPro
       FFOnHeroInfo_BuyHeroForFriend = ACTOn_Rolling_SystemChatInfoReceived;
       m_strepeat += m_stdetermination;
 
-      // The bound FFOnHeroInfo_BuyHeroForFriend goes up by 1 on each pass along with i. With a
-      // positive start the loop stops only when the int wraps negative. With 0 or below it does
-      // not run.
-      for (int i = 0; i < FFOnHeroInfo_BuyHeroForFriend; i++) {
+      // The bound is taken once on entry, while FFOnHeroInfo_BuyHeroForFriend goes up by 1 on each
+      // pass. With 0 or below it does not run.
+      for (int i = 0, n = FFOnHeroInfo_BuyHeroForFriend; i < n; i++) {
         FFOnHeroInfo_BuyHeroForFriend += 1;
         funcOnBttleHeroInfoTabChange += FFOnHeroInfo_BuyHeroForFriend;
       }
@@ -378,9 +377,9 @@ namespace TMPro
       m_strepeat = 2676f;
       FFSnapScreenShotShowBtn = 3024f;
 
-      // The bound rises by 1 on each pass, just like i. With a positive start the loop runs until
-      // the int wraps negative.
-      for (int i = 0; i < actOn_Task_List_ElementEnable; i++) {
+      // The bound is taken once on entry, while actOn_Task_List_ElementEnable rises by 1 on each
+      // pass.
+      for (int i = 0, n = actOn_Task_List_ElementEnable; i < n; i++) {
         actOn_Task_List_ElementEnable += 1;
         cbIsEqual += actOn_Task_List_ElementEnable;
       }
