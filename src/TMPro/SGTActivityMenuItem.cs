@@ -419,9 +419,10 @@ namespace TMPro
 			}
 			this.m_Pos = this.m_pstframerates;
 			this.m_pstframerates += this.m_pstframerates;
-			// The bound is the same field that is incremented in the body, so it rises by one each
-			// pass along with the counter. A start value of 0 or less skips the loop.
-			for (int pointer = 0; pointer < this.FUNCOn_Guild_Preview_Guild_List_Element_Enabled; pointer++)
+			// The bound is read once before the loop, so the field incremented in the body does not
+			// move it. A start value of 0 or less skips the loop.
+			int count = this.FUNCOn_Guild_Preview_Guild_List_Element_Enabled;
+			for (int pointer = 0; pointer < count; pointer++)
 			{
 				this.FUNCOn_Guild_Preview_Guild_List_Element_Enabled++;
 				this.UNFOnFocusSwitched += this.FUNCOn_Guild_Preview_Guild_List_Element_Enabled;
