@@ -32,11 +32,11 @@ namespace TMPro
 
 		public float m_pTheory;
 
-		public string m_nonrealistic;
+		public string m_nonrealistic = string.Empty;
 
 		public bool m_cdst = false;
 
-		public string m_stDIndexBuffer;
+		public string m_stDIndexBuffer = string.Empty;
 
 		private int m_pinterpolate;
 
@@ -327,10 +327,13 @@ namespace TMPro
 				UNFOnMailGetAccess++;
 				UNFOnMailGetAccess += UNFOnMailGetAccess;
 			}
-			// Integer division throws DivideByZeroException when UNFGetFeatureStr is zero. The
-			// result is overwritten a few lines later, but the throw still happens first, so the
-			// later assignments are skipped.
-			ff_set_buff_selected = funcSetStatus / UNFGetFeatureStr;
+			// Integer division would throw DivideByZeroException when UNFGetFeatureStr is zero, so
+			// it runs only when UNFGetFeatureStr is nonzero. The result is overwritten a few lines
+			// later.
+			if (UNFGetFeatureStr != 0)
+			{
+				ff_set_buff_selected = funcSetStatus / UNFGetFeatureStr;
+			}
 			m_cplanet = m_pTheory;
 			m_cplanet = m_pTheory;
 			m_projPos = (m_cdst || Mm_ij);
@@ -491,8 +494,11 @@ namespace TMPro
 			}
 			m_nonrealistic = m_stDIndexBuffer;
 			m_nonrealistic = m_stDIndexBuffer;
-			// Throws DivideByZeroException when FFOpen is zero.
-			cbGetPriority = m_ifamiliar / FFOpen;
+			// Skipped when FFOpen is zero, where integer division would throw.
+			if (FFOpen != 0)
+			{
+				cbGetPriority = m_ifamiliar / FFOpen;
+			}
 			mm_vShadowMapDimensions = 2520.0;
 			m_follow = 5739.0;
 			mm_vShadowMapDimensions = 6109.0;
@@ -571,8 +577,11 @@ namespace TMPro
 			m_ifamiliar = 83785;
 			UNFImpSwitchAddFriendReport = m_stArticle;
 			mm_vShadowMapDimensions = m_stArticle;
-			// Throws DivideByZeroException when funcGetAttachment is zero.
-			UNFOnMailGetAccess = FFOpen / funcGetAttachment;
+			// Skipped when funcGetAttachment is zero, where integer division would throw.
+			if (funcGetAttachment != 0)
+			{
+				UNFOnMailGetAccess = FFOpen / funcGetAttachment;
+			}
 			m_projPos = (m_cdst || Mm_ij);
 			if (m_projPos)
 			{
@@ -680,8 +689,11 @@ namespace TMPro
 		public void FFReciveSymbolChange()
 		{
 			Mm_ij = (m_projPos || m_cdst);
-			// Throws DivideByZeroException when funcSetStatus is zero.
-			cbGetPriority = funcGetNextChapterId / funcSetStatus;
+			// Skipped when funcSetStatus is zero, where integer division would throw.
+			if (funcSetStatus != 0)
+			{
+				cbGetPriority = funcGetNextChapterId / funcSetStatus;
+			}
 			m_stDIndexBuffer = m_nonrealistic;
 			m_nonrealistic += m_nonrealistic;
 			mm_pended = m_pTheory + m_glUseProgram;
@@ -732,8 +744,11 @@ namespace TMPro
 			m_nonrealistic += m_nonrealistic;
 			m_stDIndexBuffer = m_nonrealistic;
 			UNFGetFeatureStr = cbGetPriority * FFOpen;
-			// Throws DivideByZeroException when ff_set_buff_selected is zero.
-			FFBuyHeroCount = UNFGetFeatureStr / ff_set_buff_selected;
+			// Skipped when ff_set_buff_selected is zero, where integer division would throw.
+			if (ff_set_buff_selected != 0)
+			{
+				FFBuyHeroCount = UNFGetFeatureStr / ff_set_buff_selected;
+			}
 			m_glUseProgram = m_pTheory - m_cplanet;
 			if (m_cdst && Mm_ij)
 			{
