@@ -72,12 +72,13 @@ namespace TMPro
         public void ffOnBttleHeroInfoTabChange()
         {
             mm_gcos = m_stencloses / mm_ASTC;
-            // Integer division; throws DivideByZeroException when unfDestroyObject is 0, which is
-            // the case for a fresh instance since ints default to 0.
-            unfDestroyObject = m_itonemapping / unfDestroyObject;
+            // Integer division; skipped when unfDestroyObject is 0, which is the case for a
+            // fresh instance since ints default to 0.
+            if (unfDestroyObject != 0)
+                unfDestroyObject = m_itonemapping / unfDestroyObject;
             CBAddAction = mm_gcos / mm_ASTC;
-            // Overwrites the quotient computed just above, so that division matters only for
-            // whether it throws.
+            // Overwrites the quotient computed just above, so that division has no lasting
+            // effect.
             unfDestroyObject = unfGetInfo;
             // Reads unfGetInfo before decrementing, so unfDestroyObject, actPlayDrop and
             // ffFindChildSafe receive the old value. Wraps to int.MaxValue from int.MinValue
@@ -327,10 +328,10 @@ namespace TMPro
             m_cBLOCKS = m_ispline;
             m_cBLOCKS = m_ispline;
             CBAddAction = mm_ASTC + m_stencloses;
-            // actPlayDrop is both the loop bound and incremented in the body, so for a positive
-            // start the bound keeps pace with i until actPlayDrop overflows to negative; expect
-            // roughly int.MaxValue iterations. A start of 0 or less skips the loop.
-            for (int i = 0; i < actPlayDrop; i++)
+            // The bound is the starting actPlayDrop, read once, so incrementing actPlayDrop in the
+            // body does not extend the loop. A start of 0 or less skips the loop.
+            int dropCount = actPlayDrop;
+            for (int i = 0; i < dropCount; i++)
             {
                 actPlayDrop = actPlayDrop + 1;
                 unfGetInfo = unfGetInfo + actPlayDrop;
