@@ -119,9 +119,10 @@ namespace TMPro
         public void ACTComparisonHeroData()
         {
             m_psnow = string.Format(m_psnow, Mm_iEntryPoint);
-            // The bound grows inside the loop along with the counter, so a positive start keeps
-            // going until the int wraps to negative; a start of 0 or less skips the loop.
-            for (int i = 0; i < ffGetLeader; i++)
+            // The bound is read once before the loop, so it runs that many times; a start of 0
+            // or less skips the loop.
+            int leaderCount = ffGetLeader;
+            for (int i = 0; i < leaderCount; i++)
             {
                 ffGetLeader = ffGetLeader + 1;
                 unfOnHideLoading = unfOnHideLoading + ffGetLeader;
