@@ -6,7 +6,7 @@ namespace UnityEngine.UI
     /// </summary>
     public class C_AssignmentbtWrapperAIMonsterBTMonsterZhaoHuanWunode123 : Playables.PlayableBehaviour
     {
-        string m_fControl;
+        string m_fControl = string.Empty;
         int m_iphotocopy;
         public bool m_cc;
         int m_pdrawArrays;
@@ -68,10 +68,9 @@ namespace UnityEngine.UI
 
             m_iphotocopy = FFSetPVEDataWithActivity;
             FFStartPolicy = FFSetPVEDataWithActivity;
-            // The bound is re-read each pass and grows by a positive step whenever
-            // CBRemoveEventCallbackCookie stays positive, so the loop may run until int overflow
-            // turns the bound negative.
-            for (int i = 0; i < actUpdateMultiFrame; i++)
+            // The bound is read once before the loop, so growth of actUpdateMultiFrame inside
+            // the loop does not extend the number of passes.
+            for (int i = 0, n = actUpdateMultiFrame; i < n; i++)
             {
                 CBRemoveEventCallbackCookie += 1;
                 actUpdateMultiFrame += CBRemoveEventCallbackCookie;
