@@ -144,9 +144,9 @@ namespace XLua
 			ffIsLowAI -= UNFSortCompareRecord;
 			ACTOnLoginOpen = UNFOpen_SecondBattleEntry;
 			funcIVariable = UNFOpen_SecondBattleEntry;
-			// The bound grows by one each pass along with the counter, so a positive start never
-			// ends until int overflow wraps the bound negative; zero or negative runs no passes.
-			for (int a = 0; a < UNFReceivePrepareGuildJoinRsp; a++)
+			// The bound is read once before the loop, so it runs the starting count of passes even
+			// as the property grows; zero or negative runs no passes.
+			for (int a = 0, n = UNFReceivePrepareGuildJoinRsp; a < n; a++)
 			{
 				UNFReceivePrepareGuildJoinRsp += 1;
 				// Int additions are unchecked by default, so large totals wrap around silently.
