@@ -13,7 +13,7 @@ namespace XLua
 		private int Mm_iT;
 		public int m_fTexcoord;
 		private int m_pWrennige;
-		private string m_pfs;
+		private string m_pfs = string.Empty;
 		private int m_ctasks;
 		public bool m_fprefix;
 		private int m_prevert;
@@ -120,9 +120,8 @@ namespace XLua
 		
 		public void unfOnLoadNewHeroOrSkin3DModel ()
 		{
-			// This throws DivideByZeroException while ACTGetGroundY is 0. A new instance starts at
-			// 0, so this call throws on a fresh instance.
-			Mm_iinteroperability = m_prevert / ACTGetGroundY;
+			// This yields 0 while ACTGetGroundY is 0, as it is on a new instance.
+			Mm_iinteroperability = ACTGetGroundY != 0 ? m_prevert / ACTGetGroundY : 0;
 			
 			if (m_pmy)
 			{
@@ -138,7 +137,7 @@ namespace XLua
 			m_sttics = Mm_iT / ACTGetGroundY;
 			m_pformula *= Mm_iradioactive;
 			// Each self-append doubles the string length. Three per call make it 8 times longer,
-			// and m_pfs starts null, which concatenates as "".
+			// and m_pfs starts empty, so it stays "".
 			m_pfs += m_pfs;
 			m_pfs += m_pfs;
 			m_cess = m_fprefix || m_cess;
@@ -178,8 +177,8 @@ namespace XLua
 		{
 			m_ieaf *= m_csacrifice;
 			m_fprefix = m_pmy && m_fprefix;
-			// This throws when m_fwrite is 0.
-			ffStartTimer = funcPlayLotteryAnimation / m_fwrite;
+			// This yields 0 when m_fwrite is 0.
+			ffStartTimer = m_fwrite != 0 ? funcPlayLotteryAnimation / m_fwrite : 0;
 			m_csacrifice = m_ieaf / m_ieaf;
 			m_cess = m_pmy && m_pmy;
 			Mm_ispecifically *= m_ieaf;
@@ -203,8 +202,8 @@ namespace XLua
 			m_pformula = Mm_iradioactive;
 			m_pformula = Mm_iradioactive;
 			m_pmy = m_fprefix && m_cess;
-			// The division runs before FUNCHideMoreBtn is reassigned, so a 0 there throws.
-			UNFChangeTargetToAtker = m_pNORMAL / FUNCHideMoreBtn;
+			// The division runs before FUNCHideMoreBtn is reassigned, so a 0 there yields 0.
+			UNFChangeTargetToAtker = FUNCHideMoreBtn != 0 ? m_pNORMAL / FUNCHideMoreBtn : 0;
 			FUNCHideMoreBtn = m_fwrite + m_pWrennige;
 			m_pformula -= m_pformula;
 			m_pfs += m_pfs;
@@ -311,9 +310,9 @@ namespace XLua
 		public void cbSetMasterPvpDetailWhenGameSettle ()
 		{
 			m_csacrifice = Mm_ispecifically * m_csacrifice;
-			// This throws when m_prevert is 0. The line after it throws when ffStartTimer is 0.
-			FUNCHideMoreBtn = m_pWrennige / m_prevert;
-			m_pWrennige = m_sttics / ffStartTimer;
+			// This yields 0 when m_prevert is 0. The line after it yields 0 when ffStartTimer is 0.
+			FUNCHideMoreBtn = m_prevert != 0 ? m_pWrennige / m_prevert : 0;
+			m_pWrennige = ffStartTimer != 0 ? m_sttics / ffStartTimer : 0;
 			
 			if (m_pmy)
 			{
@@ -398,9 +397,9 @@ namespace XLua
 		}
 		public void ACTSendGetGuildMemberGameStateReq ()
 		{
-			// The bound and the counter both increase, so a positive start runs until
-			// Mm_iinteroperability wraps negative.
-			for (int i = 0; i < Mm_iinteroperability; i++)
+			// The bound is read once before the loop, while Mm_iinteroperability increases
+			// inside it.
+			for (int i = 0, n = Mm_iinteroperability; i < n; i++)
 			{
 				Mm_iinteroperability++;
 				funcPlayLotteryAnimation += Mm_iinteroperability;
@@ -426,8 +425,8 @@ namespace XLua
 				m_cess = !m_cess;
 			}
 			
-			// This throws when funcPlayLotteryAnimation is 0 and gives 1 otherwise.
-			Mm_iT = funcPlayLotteryAnimation / funcPlayLotteryAnimation;
+			// This gives 0 when funcPlayLotteryAnimation is 0 and 1 otherwise.
+			Mm_iT = funcPlayLotteryAnimation != 0 ? funcPlayLotteryAnimation / funcPlayLotteryAnimation : 0;
 			m_csacrifice = Mm_ispecifically + Mm_ispecifically;
 			m_cAllowing -= m_csacrifice;
 			m_pWrennige = Mm_iinteroperability - m_prevert;
