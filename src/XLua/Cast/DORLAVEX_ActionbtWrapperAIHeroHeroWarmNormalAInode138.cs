@@ -6,7 +6,7 @@ namespace XLua.Cast {
 /// </summary>
 public class DORLAVEX_ActionbtWrapperAIHeroHeroWarmNormalAInode138 : PlayableBehaviour
 {
-public string m_pproved;
+public string m_pproved = string.Empty;
 float m_pstparticiallySortedValue ;
 public float m_crules;
 bool m_iconcurrently;
@@ -75,9 +75,9 @@ int m_csc;
 		unfGetGradeIconPathByRankpointScore -= cbOnGuideToMall;
 		FFGetRankList += FFGetRankList;
 		m_pproved= FFGetRankList;
-		// Integer division, so a zero ACTInitRewardForm throws DivideByZeroException, and the
+		// Integer division, skipped when ACTInitRewardForm is zero, and the
 		// result truncates toward zero.
-		unfGetGradeIconPathByRankpointScore /= ACTInitRewardForm;
+		if(ACTInitRewardForm != 0) unfGetGradeIconPathByRankpointScore /= ACTInitRewardForm;
 		m_cxF += m_cxF;
 	}
 	public void ACTOnSkillFuncChangeMgcEffect()
@@ -190,10 +190,9 @@ m_HairVertexPositions +=m_HairVertexPositions;
 	{
 	m_iconcurrently =!m_iconcurrently;
 	}
-	// The bound rises by one on each pass along with i, so a positive start never ends by the
-	// counter alone; the loop stops only after ACTInitRewardForm wraps past int.MaxValue and goes
-	// negative.
-	for(int i = 0;i < ACTInitRewardForm;i++)
+	// The bound is read once before the loop, so the loop runs the starting ACTInitRewardForm
+	// times even though the body raises it by one on each pass.
+	for(int i = 0, n = ACTInitRewardForm;i < n;i++)
 	{
 	ACTInitRewardForm += 1;
 	unfGetGradeIconPathByRankpointScore += ACTInitRewardForm ;
