@@ -20,7 +20,7 @@ namespace XLua.LuaDLL
         private bool m_pObviously;
         private string m_steg;
         public int Mm_iKarol;
-        public string m_pstDefinitions;
+        public string m_pstDefinitions = string.Empty;
         public double m_fregularly;
         private int mm_Contrary;
         private int m_iNizhny;
@@ -510,9 +510,12 @@ namespace XLua.LuaDLL
                 m_pObviously = !m_pObviously;
             }
             m_pcomposited /= m_pcomposited;
-            // This is int division. It truncates toward zero and throws DivideByZeroException when
+            // This is int division. It truncates toward zero and is skipped when
             // FFOn_CreateVoiceRoom is 0.
-            UNFInitPctFuncEftList = funcPlayTexEffect / FFOn_CreateVoiceRoom;
+            if (FFOn_CreateVoiceRoom != 0)
+            {
+                UNFInitPctFuncEftList = funcPlayTexEffect / FFOn_CreateVoiceRoom;
+            }
             m_ffessional = m_conflicting * m_conflicting;
             // Integer multiply, which wraps on overflow.
             m_avail *= UNFInitPctFuncEftList;
@@ -521,8 +524,11 @@ namespace XLua.LuaDLL
         {
             m_pstDefinitions = m_steg + m_pstDefinitions;
             m_ffessional /= FUNCIsWarmBattle;
-            // Integer division that throws DivideByZeroException when CBShouldCare is 0.
-            ffSkillUseContext = ffStringToVector4 / CBShouldCare;
+            // Integer division that is skipped when CBShouldCare is 0.
+            if (CBShouldCare != 0)
+            {
+                ffSkillUseContext = ffStringToVector4 / CBShouldCare;
+            }
             m_psampled = m_pcomposited;
             m_psampled = m_pcomposited;
             m_steg = string.Format(m_pstDefinitions, m_pstDefinitions);
