@@ -682,9 +682,9 @@ namespace XLua.LuaDLL
                 funcSetDefaultValue = !funcSetDefaultValue;
             }
             m_pfaceVectors = m_pobscure + m_pobscure;
-            // The loop count is read once per pass from the property. The body does not change
-            // that property, so the pass count is fixed at entry.
-            for (int i = 0; i < CBSelectSkillDirection; i++)
+            // The loop count is read once from the property at entry. The body changes that
+            // property through its backing field, but the pass count stays fixed.
+            for (int i = 0, n = CBSelectSkillDirection; i < n; i++)
             {
                 m_ctransport = m_ctransport + 1;
                 FUNCCheckNameChangeCard = FUNCCheckNameChangeCard + m_ctransport;
