@@ -321,7 +321,7 @@ namespace XLua.TemplateEngine
             ACTGetHashCode = UNFHide_SelectChat_MidNode;
             m_fsaturation = m_iavenues + funcSetRefName;
 
-            for (int i = 0; i < m_fheavily; i++)
+            for (int i = 0, n = m_fheavily; i < n; i++)
             {
                 m_fheavily++;
                 m_proportionally += m_fheavily;
