@@ -136,10 +136,10 @@ namespace ZenroRix
             // old count and m_fevaluate ends one lower.
             CBActorMarkProcess = m_fevaluate;
             m_fevaluate--;
-            // The bound is raised by one on every pass, the same step as i, so the loop only ends
-            // once the property wraps past int.MaxValue to a negative value; zero or a negative
-            // start skips it.
-            for (int i = 0; i < CBConvert_DetailInfo_KillInfo; i++)
+            // The bound is read once before the loop, so it runs as many passes as the starting
+            // count; zero or a negative start skips it.
+            int killCount = CBConvert_DetailInfo_KillInfo;
+            for (int i = 0; i < killCount; i++)
             {
                 CBConvert_DetailInfo_KillInfo++;
                 unfupdateButtonState += CBConvert_DetailInfo_KillInfo;
