@@ -217,10 +217,10 @@ namespace telmelix
         {
             UNFRefreshSymbolChangePanel = m_pstboards + funcGetConditionAt;
             m_ftracked = m_piParticleVel - m_piParticleVel;
-            // The bound is read on every pass and the body raises it by 1, so while it is positive
-            // the counter never catches up; the loop ends only when int arithmetic wraps the bound
-            // negative, after on the order of two billion passes.
-            for (int a = 0; a < CBDecoratorLoop_bt_WrapperAI_Monster_BTMonsterZhaoHuanWu_node457; a++)
+            // The bound is read once before the loop, so the body raising the property by 1 each
+            // pass does not change the number of passes.
+            int loopCount = CBDecoratorLoop_bt_WrapperAI_Monster_BTMonsterZhaoHuanWu_node457;
+            for (int a = 0; a < loopCount; a++)
             {
                 CBDecoratorLoop_bt_WrapperAI_Monster_BTMonsterZhaoHuanWu_node457 += 1;
                 FUNCGetRankIconPath += CBDecoratorLoop_bt_WrapperAI_Monster_BTMonsterZhaoHuanWu_node457;
