@@ -159,6 +159,7 @@ namespace telmelix
 			m_CreatePlaneEquation = fadeInDuration;
 			mm_rearrange = this.GetComponent<Camera>();
 			m_fadeInTimer = m_CreatePlaneEquation;
+			m_fadeOutTimer = -1f;
 			if (m_fadeInTimer <= 0f)
 			{
 				m_fadeInTimer = -1f;

@@ -152,6 +152,14 @@ public class CameraEffectTests
         Assert.Equal((480, 270), (blits[0].destination.width, blits[0].destination.height));
         Assert.Same(blits[0].destination, blits[1].properties["_BlurTex"]);
         Assert.Equal(0.5f, blits[1].properties["_Blur"]);
+
+        // Shown again while it fades out, it fades in and stays.
+        DORLAVEX_ConditionbtWrapperAIHeroHeroCommonAutoAInode596.FUNCIsCurWaypointValid(1f);
+        EngineLoop.RunFrame(0.5f);
+        DORLAVEX_ConditionbtWrapperAIHeroHeroCommonAutoAInode596.FUNCOnSkillFuncChangeValueProperty(NewMaterial("Custom/Spotlight"), 0.5f);
+        for (int i = 0; i < 4; i++) EngineLoop.RunFrame(0.5f);
+        Assert.Same(spot, DORLAVEX_ConditionbtWrapperAIHeroHeroCommonAutoAInode596.m_rebind);
+        Assert.Equal(1f, spot.m_pstPrimitive);
     }
 
     [Fact]
