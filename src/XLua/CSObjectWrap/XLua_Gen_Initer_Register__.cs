@@ -20,9 +20,9 @@ namespace XLua.CSObjectWrap
         /// </summary>
         private static void wrapInit0(LuaEnv luaenv, ObjectTranslator translator)
         {
-			translator.DelayWrapLoader(typeof(global::UILoading), SGCCAddSkillView.__Register);
-			translator.DelayWrapLoader(typeof(global::Spine.ISlotTimeline), C_AssignmentbtWrapperAIHeroHeroWarmNormalAInode30.__Register);
-			translator.DelayWrapLoader(typeof(global::Spine.TranslateTimeline), DORLAVEX_ActionbtWrapperAIMonsterBTMonsterPassivenode83.__Register);
+			translator.DelayWrapLoader(typeof(global::UILoading), UILoadingWrap.__Register);
+			translator.DelayWrapLoader(typeof(global::Spine.ISlotTimeline), SpineISlotTimelineWrap.__Register);
+			translator.DelayWrapLoader(typeof(global::Spine.TranslateTimeline), SpineTranslateTimelineWrap.__Register);
         }
         
         /// <summary>
@@ -31,11 +31,11 @@ namespace XLua.CSObjectWrap
         /// </summary>
         private static void wrapInit1(LuaEnv luaenv, ObjectTranslator translator)
         {
-			translator.DelayWrapLoader(typeof(global::Spine.IUpdatable), C_CHeroDataFactory.__Register);
-			translator.DelayWrapLoader(typeof(global::Spine.Json), T_FixTimeActivity.__Register);
-			translator.DelayWrapLoader(typeof(global::Spine.Triangulator), CC_ActionbtWrapperAIHeroHeroLowAInode94.__Register);
-			translator.DelayWrapLoader(typeof(global::Spine.Unity.AnimationReferenceAsset), CLAAssignmentbtWrapperAIHeroHeroWarmSimpleAInode100.__Register);
-			translator.DelayWrapLoader(typeof(global::Spine.Unity.SkeletonRootMotionBase), DORLAVEX_ActionbtWrapperAIHeroHeroWarmSimpleAInode53.__Register);
+			translator.DelayWrapLoader(typeof(global::Spine.IUpdatable), SpineIUpdatableWrap.__Register);
+			translator.DelayWrapLoader(typeof(global::Spine.Json), SpineJsonWrap.__Register);
+			translator.DelayWrapLoader(typeof(global::Spine.Triangulator), SpineTriangulatorWrap.__Register);
+			translator.DelayWrapLoader(typeof(global::Spine.Unity.AnimationReferenceAsset), SpineUnityAnimationReferenceAssetWrap.__Register);
+			translator.DelayWrapLoader(typeof(global::Spine.Unity.SkeletonRootMotionBase), SpineUnitySkeletonRootMotionBaseWrap.__Register);
         }
         
         /// <summary>
@@ -44,9 +44,9 @@ namespace XLua.CSObjectWrap
         /// </summary>
         private static void wrapInit2(LuaEnv luaenv, ObjectTranslator translator)
         {
-			translator.DelayWrapLoader(typeof(global::Spine.Unity.AnimationTools.TimelineExtensions), SGCActionbtWrapperAISoldierBTSoldierPronode432.__Register);
-			translator.DelayWrapLoader(typeof(global::Spine.Unity.WaitForSpineAnimationComplete), CC_SelectorStochasticbtWrapperAIHeroHeroWarmSimpleAInode381.__Register);
-			translator.DelayWrapLoader(typeof(global::Spine.Unity.WaitForSpineAnimationEnd), CC_ActionbtWrapperAIHeroHeroCommonAutoAInode338.__Register);
+			translator.DelayWrapLoader(typeof(global::Spine.Unity.AnimationTools.TimelineExtensions), SpineUnityAnimationToolsTimelineExtensionsWrap.__Register);
+			translator.DelayWrapLoader(typeof(global::Spine.Unity.WaitForSpineAnimationComplete), SpineUnityWaitForSpineAnimationCompleteWrap.__Register);
+			translator.DelayWrapLoader(typeof(global::Spine.Unity.WaitForSpineAnimationEnd), SpineUnityWaitForSpineAnimationEndWrap.__Register);
         }
         
         /// <summary>
@@ -55,8 +55,8 @@ namespace XLua.CSObjectWrap
         /// </summary>
         private static void wrapInit3(LuaEnv luaenv, ObjectTranslator translator)
         {
-			translator.DelayWrapLoader(typeof(global::RSA.RSAHelper), CC_ActionbtWrapperAIOrganOrganTurretnode10.__Register);
-			translator.DelayWrapLoader(typeof(global::telmelix.T_ActionbtWrapperAIHeroHeroCommonAutoAInode306), T_ActionbtWrapperAIMonsterBTMonsterPassivezhouwangnode104.__Register);
+			translator.DelayWrapLoader(typeof(global::RSA.RSAHelper), RSARSAHelperWrap.__Register);
+			translator.DelayWrapLoader(typeof(global::telmelix.T_ActionbtWrapperAIHeroHeroCommonAutoAInode306), telmelixT_ActionbtWrapperAIHeroHeroCommonAutoAInode306Wrap.__Register);
         }
         
         /// <summary>
@@ -75,7 +75,7 @@ namespace XLua.CSObjectWrap
         /// </summary>
         private static void wrapInit5(LuaEnv luaenv, ObjectTranslator translator)
         {
-			translator.DelayWrapLoader(typeof(global::UIBgTextureAdjustor), CLABaseComponent.__Register);
+			translator.DelayWrapLoader(typeof(global::UIBgTextureAdjustor), UIBgTextureAdjustorWrap.__Register);
         }
         
         /// <summary>
@@ -83,7 +83,7 @@ namespace XLua.CSObjectWrap
         /// </summary>
         private static void wrapInit6(LuaEnv luaenv, ObjectTranslator translator)
         {
-			translator.DelayWrapLoader(typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessLayer), CLANewbieGuideClickPvpHumanAiSingle33Difficulty.__Register);
+			translator.DelayWrapLoader(typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessLayer), UnityEngineRenderingPostProcessingPostProcessLayerWrap.__Register);
         }
         
         /// <summary>

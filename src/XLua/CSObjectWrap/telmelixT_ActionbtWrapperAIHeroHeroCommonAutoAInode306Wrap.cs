@@ -5,7 +5,7 @@ using XLua;
 namespace XLua.CSObjectWrap
 {
     using Utils = XLua.Utils;
-    public class T_ActionbtWrapperAIMonsterBTMonsterPassivezhouwangnode104
+    public class telmelixT_ActionbtWrapperAIHeroHeroCommonAutoAInode306Wrap
     {
 		public static void __Register(System.IntPtr L)
         {

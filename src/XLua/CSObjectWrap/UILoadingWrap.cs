@@ -12,7 +12,7 @@ namespace XLua.CSObjectWrap
     /// Lua binding for UILoading: five instance methods, no fields, and a constructor that needs
     /// one GameObject.
     /// </summary>
-    public class SGCCAddSkillView
+    public class UILoadingWrap
     {
         public static void __Register(RuntimeStatePtr rtsPtr)
         {

@@ -3,7 +3,7 @@ namespace XLua.CSObjectWrap {
     using XLua;
 
 
-    public class SGCActionbtWrapperAISoldierBTSoldierPronode432
+    public class SpineUnityAnimationToolsTimelineExtensionsWrap
     {
         
         public static void __Register(System.IntPtr L)

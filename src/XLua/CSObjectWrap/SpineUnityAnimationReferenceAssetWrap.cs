@@ -3,7 +3,7 @@ namespace XLua.CSObjectWrap {
     using XLua;
 
 
-    public class CLAAssignmentbtWrapperAIHeroHeroWarmSimpleAInode100
+    public class SpineUnityAnimationReferenceAssetWrap
     {
         
         public static void __Register(System.IntPtr L)

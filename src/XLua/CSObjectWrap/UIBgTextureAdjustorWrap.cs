@@ -13,7 +13,7 @@ namespace XLua.CSObjectWrap
     /// Lua binding for UIBgTextureAdjustor: one instance method, five readable fields and four
     /// writable ones, plus a constructor reachable from Lua.
     /// </summary>
-    public class CLABaseComponent
+    public class UIBgTextureAdjustorWrap
     {
         
         

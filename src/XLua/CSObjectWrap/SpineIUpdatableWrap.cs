@@ -3,7 +3,7 @@ namespace XLua.CSObjectWrap
     using System;
     using XLua;
 
-    public class C_CHeroDataFactory {
+    public class SpineIUpdatableWrap {
         public static void __Register(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);

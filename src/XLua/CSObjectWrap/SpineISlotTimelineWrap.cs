@@ -3,7 +3,7 @@ namespace XLua.CSObjectWrap
     using System;
     using XLua;
 
-    public class C_AssignmentbtWrapperAIHeroHeroWarmNormalAInode30 {
+    public class SpineISlotTimelineWrap {
         public static void __Register(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);

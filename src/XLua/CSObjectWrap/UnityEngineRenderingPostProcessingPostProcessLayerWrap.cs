@@ -10,7 +10,7 @@ namespace XLua.CSObjectWrap
     /// property getters and setters. Each callback reads its inputs from fixed stack slots, calls
     /// one member, and returns how many values it pushed.
     /// </summary>
-    public class CLANewbieGuideClickPvpHumanAiSingle33Difficulty
+    public class UnityEngineRenderingPostProcessingPostProcessLayerWrap
     {
 		/// <summary>
 		/// Fills the type's instance tables, its methods and its property accessors, together with

@@ -9,7 +9,7 @@ namespace XLua.CSObjectWrap
     /// Exposes one method, five readable members and four writable members of
     /// Spine.Unity.SkeletonRootMotionBase to Lua, and no static members.
     /// </summary>
-    public class DORLAVEX_ActionbtWrapperAIHeroHeroWarmSimpleAInode53
+    public class SpineUnitySkeletonRootMotionBaseWrap
     {
 		public static void __Register(System.IntPtr L)
 		{

@@ -4,7 +4,7 @@ using LuaAPI = XLua.LuaDLL.Lua;
 
 namespace XLua.CSObjectWrap
 {
-    public class CC_ActionbtWrapperAIOrganOrganTurretnode10
+    public class RSARSAHelperWrap
     {
         public static void __Register(System.IntPtr L)
         {
