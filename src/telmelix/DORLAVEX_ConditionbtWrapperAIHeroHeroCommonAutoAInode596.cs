@@ -306,14 +306,14 @@ namespace telmelix
 			m_material.SetFloat("_Alpha", m_pstPrimitive);
 			// Sizes are pixels at a 1280-wide reference, turned into half-extents in viewport
 			// units. Width 1920, size 400: 400 / 1920 / 2 * 1.5 = 0.15625.
-			m_screenScale = (float)Screen.width / 1280f;
-			m_halfWidth = m_ilogAvgLum / (float)Screen.width / 2f * m_screenScale;
-			m_halfHeight = mm_odd / (float)Screen.height / 2f * m_screenScale;
+			m_screenScale = Screen.width / 1280f;
+			m_halfWidth = m_ilogAvgLum / Screen.width / 2f * m_screenScale;
+			m_halfHeight = mm_odd / Screen.height / 2f * m_screenScale;
 			// The target transform takes priority over the target vector. Without a camera, the
 			// last center is kept.
-			if ((bool)mm_rearrange)
+			if (mm_rearrange)
 			{
-				if ((bool)Mm_iprevMotionTexture)
+				if (Mm_iprevMotionTexture)
 				{
 					m_center = mm_rearrange.WorldToViewportPoint(Mm_iprevMotionTexture.position);
 				}

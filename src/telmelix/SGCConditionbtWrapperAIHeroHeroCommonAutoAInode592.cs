@@ -44,16 +44,16 @@ namespace telmelix
 		private void OnDestroy()
 		{
 			m_meshRenderer.material = null;
-			if ((bool)m_material)
+			if (m_material)
 			{
 				UnityEngine.Object.Destroy(m_material);
 			}
 			m_meshFilter.sharedMesh = null;
-			if ((bool)m_bakedMesh)
+			if (m_bakedMesh)
 			{
 				UnityEngine.Object.Destroy(m_bakedMesh);
 			}
-			if ((bool)m_owner)
+			if (m_owner)
 			{
 				m_owner.CBHeroSelect_ConfirmHeroSelect(this);
 			}
@@ -79,7 +79,7 @@ namespace telmelix
 			if (m_remaining <= 0f)
 			{
 				base.gameObject.SetActive(false);
-				if ((bool)m_bakedMesh)
+				if (m_bakedMesh)
 				{
 					UnityEngine.Object.Destroy(m_bakedMesh);
 				}

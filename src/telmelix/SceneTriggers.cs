@@ -11,8 +11,8 @@ public class FloatAwayEffect : MonoBehaviour
         this.m_transform = base.transform;
         // The int overload of Random.Range excludes its maximum, so the pitch is a whole number of
         // degrees from 0 to 29 and the yaw from 90 to 269.
-        float x = (float)UnityEngine.Random.Range(0, 30);
-        float y = (float)UnityEngine.Random.Range(90, 270);
+        float x = UnityEngine.Random.Range(0, 30);
+        float y = UnityEngine.Random.Range(90, 270);
         this.m_transform.localRotation = UnityEngine.Quaternion.Euler(new UnityEngine.Vector3(x, y, 0f));
         // The lifetime is read once here, so changing m_lifeTime after Start does not move the
         // destroy time.
