@@ -106,8 +106,7 @@ namespace BtUtil
 
             // The bound is read once before the loop, so it runs that many passes even though
             // m_psteffectiveness rises each pass; zero or a negative value skips it.
-            int passCount = m_psteffectiveness;
-            for (int i = 0; i < passCount; i++)
+            for (int i = 0, n = m_psteffectiveness; i < n; i++)
             {
                 m_psteffectiveness++;
                 // m_staffiliated accumulates the growing bound each pass, so it also wraps freely.

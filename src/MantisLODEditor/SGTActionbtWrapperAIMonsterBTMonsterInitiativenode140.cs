@@ -484,8 +484,7 @@ namespace MantisLODEditor
 		{
 			// The bound is taken once before the loop, so the body's increments do not extend
 			// it; zero or negative skips the loop.
-			int mIlimit = mm_lIdy;
-			for(int mIcount = 0; mIcount < mIlimit; mIcount++) {
+			for(int mIcount = 0, n = mm_lIdy; mIcount < n; mIcount++) {
 				mm_lIdy++;		
 				Mm_ichart += mm_lIdy;		
 			}	

@@ -381,8 +381,7 @@ namespace NORVOLIO
             // FFSetRefName sets the pass count and is also increased inside the loop. The bound is
             // read once before the loop. Example: starting with FFSetRefName 1 and FUNCGetAuxBusID 0,
             // the loop runs once and FFSetRefName ends at 2.
-            int refNameCount = FFSetRefName;
-            for (int ii = 0; ii < refNameCount; ii++)
+            for (int ii = 0, n = FFSetRefName; ii < n; ii++)
             {
                 FUNCGetAuxBusID += 1;
                 FFSetRefName += FUNCGetAuxBusID;

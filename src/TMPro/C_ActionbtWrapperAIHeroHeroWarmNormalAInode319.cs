@@ -427,8 +427,7 @@ namespace TMPro
 			m_fambiguity = string.Format( m_fambiguity, m_fambiguity );
 			// Integer division that throws when funcLoseSoulCnt is zero.
 			m_pstExplanation = FUNCOnMatching_ConfirmGame / funcLoseSoulCnt;
-			int agoBound = m_ago;
-			for (int i = 0; i < agoBound; i++)
+			for (int i = 0, n = m_ago; i < n; i++)
 			{
 				m_ago = m_ago + 1;
 				actRequestCreditScore = actRequestCreditScore + m_ago;
@@ -676,8 +675,7 @@ namespace TMPro
 
 		public void unfReceiveRankHistoryInfo()
 		{
-			int explanationBound = m_pstExplanation;
-			for (int i = 0; i < explanationBound; i++)
+			for (int i = 0, n = m_pstExplanation; i < n; i++)
 			{
 				m_pstExplanation = m_pstExplanation + 1;
 				FUNCOnMatching_ConfirmGame = FUNCOnMatching_ConfirmGame + m_pstExplanation;

@@ -421,8 +421,7 @@ namespace TMPro
 			this.m_pstframerates += this.m_pstframerates;
 			// The bound is read once before the loop, so the field incremented in the body does not
 			// move it. A start value of 0 or less skips the loop.
-			int count = this.FUNCOn_Guild_Preview_Guild_List_Element_Enabled;
-			for (int pointer = 0; pointer < count; pointer++)
+			for (int pointer = 0, n = this.FUNCOn_Guild_Preview_Guild_List_Element_Enabled; pointer < n; pointer++)
 			{
 				this.FUNCOn_Guild_Preview_Guild_List_Element_Enabled++;
 				this.UNFOnFocusSwitched += this.FUNCOn_Guild_Preview_Guild_List_Element_Enabled;

@@ -330,8 +330,7 @@ namespace TMPro
             CBAddAction = mm_ASTC + m_stencloses;
             // The bound is the starting actPlayDrop, read once, so incrementing actPlayDrop in the
             // body does not extend the loop. A start of 0 or less skips the loop.
-            int dropCount = actPlayDrop;
-            for (int i = 0; i < dropCount; i++)
+            for (int i = 0, n = actPlayDrop; i < n; i++)
             {
                 actPlayDrop = actPlayDrop + 1;
                 unfGetInfo = unfGetInfo + actPlayDrop;

@@ -121,8 +121,7 @@ namespace TMPro
             m_psnow = string.Format(m_psnow, Mm_iEntryPoint);
             // The bound is read once before the loop, so it runs that many times; a start of 0
             // or less skips the loop.
-            int leaderCount = ffGetLeader;
-            for (int i = 0; i < leaderCount; i++)
+            for (int i = 0, n = ffGetLeader; i < n; i++)
             {
                 ffGetLeader = ffGetLeader + 1;
                 unfOnHideLoading = unfOnHideLoading + ffGetLeader;

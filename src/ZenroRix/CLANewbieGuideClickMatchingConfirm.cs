@@ -138,8 +138,7 @@ namespace ZenroRix
             m_fevaluate--;
             // The bound is read once before the loop, so it runs as many passes as the starting
             // count; zero or a negative start skips it.
-            int killCount = CBConvert_DetailInfo_KillInfo;
-            for (int i = 0; i < killCount; i++)
+            for (int i = 0, n = CBConvert_DetailInfo_KillInfo; i < n; i++)
             {
                 CBConvert_DetailInfo_KillInfo++;
                 unfupdateButtonState += CBConvert_DetailInfo_KillInfo;

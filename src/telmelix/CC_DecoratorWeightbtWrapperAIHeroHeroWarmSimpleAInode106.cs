@@ -219,8 +219,7 @@ namespace telmelix
             m_ftracked = m_piParticleVel - m_piParticleVel;
             // The bound is read once before the loop, so the body raising the property by 1 each
             // pass does not change the number of passes.
-            int loopCount = CBDecoratorLoop_bt_WrapperAI_Monster_BTMonsterZhaoHuanWu_node457;
-            for (int a = 0; a < loopCount; a++)
+            for (int a = 0, n = CBDecoratorLoop_bt_WrapperAI_Monster_BTMonsterZhaoHuanWu_node457; a < n; a++)
             {
                 CBDecoratorLoop_bt_WrapperAI_Monster_BTMonsterZhaoHuanWu_node457 += 1;
                 FUNCGetRankIconPath += CBDecoratorLoop_bt_WrapperAI_Monster_BTMonsterZhaoHuanWu_node457;
