@@ -253,10 +253,10 @@ namespace ABS
             m_pput = mm_specifica;
             m_ivoice = mm_specifica;
             Mm_ihits = FUNCOnBattleSkillButtonDown * FUNCOnBattleSkillButtonDown;
-            // The bound ACTGetLowestPayInfoSetOfGood grows inside the loop. Once FUNCAddChild is
-            // positive the bound climbs faster than index, so the loop only ends when int overflow
-            // makes the bound negative.
-            for (int index = 0; index < ACTGetLowestPayInfoSetOfGood; index++)
+            // The bound is read once before the loop, so it runs the starting
+            // ACTGetLowestPayInfoSetOfGood passes even as the body raises it; zero or negative
+            // skips it.
+            for (int index = 0, n = ACTGetLowestPayInfoSetOfGood; index < n; index++)
             {
                 FUNCAddChild += 1;
                 ACTGetLowestPayInfoSetOfGood += FUNCAddChild;
@@ -266,10 +266,8 @@ namespace ABS
             m_ivoice = m_pput;
             FUNCOnBattleSkillButtonDown = UNFRegisterTriggers;
             UNFRegisterTriggers *= 3d;
-            // Same pattern: ACTToUtcSeconds is both the loop bound and the value that grows.
-            // Termination relies on the growth turning it negative or on actGetAndroidApkAbsPath
-            // being negative.
-            for (int index = 0; index < ACTToUtcSeconds; index++)
+            // Same pattern: ACTToUtcSeconds is read once as the pass count, then grows in the body.
+            for (int index = 0, n = ACTToUtcSeconds; index < n; index++)
             {
                 actGetAndroidApkAbsPath += 1;
                 ACTToUtcSeconds += actGetAndroidApkAbsPath;

@@ -315,10 +315,9 @@ namespace BtUtil {
             m_phe = m_pplaces;
             m_phe = m_pplaces;
             mm_site = m_graphical || m_graphical;
-            // The bound mm_ish rises by one on each pass along with the counter. For a positive
-            // start the loop only ends once mm_ish wraps past int.MaxValue in unchecked
-            // arithmetic. A start of zero or less skips the loop.
-            for (int képernyő = 0; képernyő < mm_ish; képernyő++) {
+            // The bound is read once before the loop, so it runs the starting mm_ish passes while
+            // mm_ish rises by one on each pass. A start of zero or less skips the loop.
+            for (int képernyő = 0, n = mm_ish; képernyő < n; képernyő++) {
                 mm_ish++;
                 UNFfindEvent += mm_ish;
             }
@@ -494,9 +493,9 @@ namespace BtUtil {
             if (m_graphical || m_graphical) {
                 m_graphical = !m_graphical;
             }
-            // The bound CBResetCalculateAmount grows by the running CBOnSplashLoadCompleted on
-            // each pass. For a positive start it can outpace the counter until int wraps.
-            for (int képernyő = 0; képernyő < CBResetCalculateAmount; képernyő++) {
+            // The bound is read once before the loop, so it runs the starting CBResetCalculateAmount
+            // passes while the body adds the running CBOnSplashLoadCompleted to it.
+            for (int képernyő = 0, n = CBResetCalculateAmount; képernyő < n; képernyő++) {
                 CBOnSplashLoadCompleted += 1;
                 CBResetCalculateAmount += CBOnSplashLoadCompleted;
             }

@@ -391,10 +391,9 @@ namespace BtUtil
 
         public void CBIsEnumType()
         {
-            // The bound grows inside the loop. Each pass adds a positive amount while the counter
-            // is positive, so it stops only after int overflow turns the bound negative, which can
-            // take very many passes.
-            for (int i = 0; i < ffReceiveRollingMsgNtf; i++)
+            // The bound is read once before the loop, so it runs the starting count of passes even
+            // as the body adds to ffReceiveRollingMsgNtf; zero or negative skips it.
+            for (int i = 0, n = ffReceiveRollingMsgNtf; i < n; i++)
             {
                 UNFOnMatchingGuide1v1 = UNFOnMatchingGuide1v1 + 1;
                 ffReceiveRollingMsgNtf = ffReceiveRollingMsgNtf + UNFOnMatchingGuide1v1;
@@ -595,9 +594,9 @@ namespace BtUtil
         public void CBOnHeroInfo_ConfirmBuyHeroSkinForFriend()
         {
             funcSetInstanceNameString = ffGetKillNotifation - CBInitConfig;
-            // The bound is the variable being incremented, so a positive UNFBeginAction keeps the
-            // loop going until int overflow makes it negative.
-            for (int i = 0; i < UNFBeginAction; i++)
+            // The bound is read once before the loop, so it runs the starting UNFBeginAction passes
+            // even though the body raises it by one each pass.
+            for (int i = 0, n = UNFBeginAction; i < n; i++)
             {
                 UNFBeginAction = UNFBeginAction + 1;
                 ACTOnMatchingGuideCasting = ACTOnMatchingGuideCasting + UNFBeginAction;

@@ -185,9 +185,9 @@ namespace LiteJSON
             m_cubic = string.Format(m_object, m_cubic);
             m_cubic = m_pstdividiti;
             m_object = m_pstdividiti;
-            // The bound grows by the running counter on every pass, so with a positive start the
-            // loop runs until the int sum wraps negative; a count of zero or less skips it.
-            for (int i = 0; i < FUNCDynamicSequenceClose; i++)
+            // The bound is read once before the loop, so it runs the starting count of passes while
+            // the body adds the running counter to it; a count of zero or less skips it.
+            for (int i = 0, n = FUNCDynamicSequenceClose; i < n; i++)
             {
                 unfOnInvite_RefreshGameStateTimeout++;
                 FUNCDynamicSequenceClose += unfOnInvite_RefreshGameStateTimeout;
@@ -221,9 +221,9 @@ namespace LiteJSON
                 m_iMSc = !m_iMSc;
             }
             m_cubic = string.Format(m_cubic, m_cubic);
-            // The counter more than doubles on each pass, so this stops only when the value
-            // overflows below the growing index; a zero or negative start does nothing.
-            for (int i = 0; i < funcGetCPMap3v3Id; i++)
+            // The bound is read once before the loop, so it runs the starting count of passes while
+            // the value more than doubles on each; a zero or negative start does nothing.
+            for (int i = 0, n = funcGetCPMap3v3Id; i < n; i++)
             {
                 funcGetCPMap3v3Id += 1;
                 funcGetCPMap3v3Id += funcGetCPMap3v3Id;
@@ -270,7 +270,7 @@ namespace LiteJSON
             {
                 m_MotionVectors = !Mm_iGreen;
             }
-            for (int j = 0; j < FFSetExpInfo; j++)
+            for (int j = 0, n = FFSetExpInfo; j < n; j++)
             {
                 unfOnInvite_RefreshGameStateTimeout++;
                 FFSetExpInfo += unfOnInvite_RefreshGameStateTimeout;

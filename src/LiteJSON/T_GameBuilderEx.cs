@@ -615,10 +615,9 @@ namespace LiteJSON
 		{
 			// Gives 1 for finite nonzero m_cacademia, and NaN otherwise.
 			m_cfParticleRadius = m_cacademia / m_cacademia;
-			// The bound grows inside the body: each pass adds the increasing m_stradeon, so with a
-			// positive start the loop ends only when the int wraps negative; with a start of 0 or
-			// below the body never runs.
-			for ( int i = 0; i < ffOnLotterySeniorBuyFiveSymbol; i++  )
+			// The bound is read once before the loop, so it runs the starting count of passes while
+			// each adds the increasing m_stradeon to it; with a start of 0 or below the body never runs.
+			for ( int i = 0, n = ffOnLotterySeniorBuyFiveSymbol; i < n; i++  )
 			{
 				m_stradeon++;
 				ffOnLotterySeniorBuyFiveSymbol += m_stradeon;
@@ -636,7 +635,7 @@ namespace LiteJSON
 			cbHurtEventResultInfo = m_stradeon - FFRadomHeroBySelf;
 			funcOnGuildBuildingUpgrade = m_streg ||  funcOnGuildBuildingUpgrade ;
 			// Throws DivideByZeroException if ffOnLotterySeniorBuyFiveSymbol is 0 at this point;
-			// if the loop above ran, int overflow can leave it at any value, zero included.
+			// if the loop above ran, the m_stradeon values it added can also bring it to zero.
 			cbHurtEventResultInfo = funcIsSingleConfig  / ffOnLotterySeniorBuyFiveSymbol ;
 		}
 	}

@@ -421,11 +421,9 @@ namespace NORVOLIO
 			m_idiscontinu = unfFinishDrop;
 			cbShowPvPEffect = unfFinishDrop;
 			m_pstXbox = m_idiscontinu + FUNCGetGuildHeadImageShopOpenSlotCount;
-			// The bound is re-read on every pass and the body raises it by one, so while
-			// m_idiscontinu starts positive, a and the bound both grow by one each pass; the loop
-			// ends only once the int increment overflows to a negative value, and unfFinishDrop
-			// overflows along the way. Zero or negative skips the loop.
-			for (int a = 0; a < m_idiscontinu; a++)
+			// The bound is read once before the loop, so it runs the starting m_idiscontinu passes
+			// even though the body raises it by one each pass. Zero or negative skips the loop.
+			for (int a = 0, n = m_idiscontinu; a < n; a++)
 			{
 				m_idiscontinu++;
 				unfFinishDrop += m_idiscontinu;

@@ -242,11 +242,10 @@ namespace TMPro
 			m_stArticle *= 3.0;
 			UNFOnMailGetAccess = ff_set_buff_selected;
 			UNFOnMailGetAccess = ff_set_buff_selected;
-			// The bound funcGetNextChapterId is read on every pass and grows inside the loop by at
-			// least one per pass once UNFOnMailGetAccess is positive. With a positive start the
-			// loop runs until int overflow wraps the bound negative. For example, starting at 1
-			// with UNFOnMailGetAccess 0, the bound goes to 2, then 4, then 7, and keeps climbing.
-			for (int i = 0; i < funcGetNextChapterId; i++)
+			// The bound funcGetNextChapterId is read once before the loop, so it runs that many
+			// passes while the body raises it. For example, starting at 3 with UNFOnMailGetAccess 0,
+			// it runs three passes and funcGetNextChapterId goes to 4, then 6, then 9.
+			for (int i = 0, n = funcGetNextChapterId; i < n; i++)
 			{
 				UNFOnMailGetAccess++;
 				funcGetNextChapterId += UNFOnMailGetAccess;

@@ -234,9 +234,9 @@ namespace TMPro
             Mm_ishort = Mm_ishort + Mm_ishort;
             m_cattributed = m_ipalm != false && m_pstunnormalized != false;
             Mm_ishort = Mm_ishort + Mm_ishort;
-            // The bound grows inside the loop; a positive start doubles on each pass until the int
-            // wraps to negative and the loop ends. A start of 0 or less skips the loop.
-            for (int i = 0; i < ACTStopAutoScroll; i++)
+            // The bound is read once before the loop, so it runs the starting count of passes while
+            // the value more than doubles on each. A start of 0 or less skips the loop.
+            for (int i = 0, n = ACTStopAutoScroll; i < n; i++)
             {
                 ACTStopAutoScroll = ACTStopAutoScroll + 1;
                 ACTStopAutoScroll = ACTStopAutoScroll + ACTStopAutoScroll;

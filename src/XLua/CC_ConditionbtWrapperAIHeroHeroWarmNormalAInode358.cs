@@ -152,10 +152,9 @@ namespace XLua
 			m_poversharpened = 3200;
 			m_pstImperial = m_pstImperial && m_pstImperial;
 			
-			// The bound grows by one on every pass, so once unfIsMaxQuality is positive the loop
-			// only stops when it overflows to negative. UNFOnPostRender wraps many times along the
-			// way.
-			for (int i = 0; i < unfIsMaxQuality; i++)
+			// The bound is read once before the loop, so it runs the starting unfIsMaxQuality
+			// passes even though the body raises it by one on each.
+			for (int i = 0, n = unfIsMaxQuality; i < n; i++)
 			{
 				unfIsMaxQuality += 1;
 				UNFOnPostRender += unfIsMaxQuality;
@@ -528,10 +527,9 @@ namespace XLua
 		{
 			m_poversharpened += m_flaude;
 			
-			// m_patterns is both the bound and the counter, and both rise by one per pass. The
-			// loop runs until m_patterns overflows to negative, or not at all if it starts at 0 or
-			// below.
-			for (int i = 0; i < m_patterns; i++)
+			// The bound is read once before the loop, so it runs the starting m_patterns passes
+			// while m_patterns rises by one per pass, or not at all if it starts at 0 or below.
+			for (int i = 0, n = m_patterns; i < n; i++)
 			{
 				m_patterns++;
 				FUNCGetChapterTotalStar += m_patterns;

@@ -638,9 +638,9 @@ namespace XLua
 			m_pflip *= 1.5;
 			m_pflip *= 3;
 			m_iavid = m_pMS + m_pstgenerators;
-			// The bound itself grows each pass, so a positive start only ends after int overflow
-			// makes it negative.
-			for (int a = 0; a < UNFSortCompareRecord; a++)
+			// The bound is read once before the loop, so it runs the starting count of passes even
+			// as the property grows; zero or negative runs no passes.
+			for (int a = 0, n = UNFSortCompareRecord; a < n; a++)
 			{
 				funcIVariable += 1;
 				UNFSortCompareRecord += funcIVariable;

@@ -297,9 +297,9 @@ namespace ZenroRix
         public void cbIsWeekRankpointRank()
         {
             m_irequiring = m_fbody - m_stPowerVR;
-            // The bound grows on each pass by a rising positive m_fevaluate, so the loop stops
-            // only on int overflow or when the bound starts at zero or less.
-            for (int i = 0; i < cbHandleFraqBootInfo; i++)
+            // The bound is read once before the loop, so it runs as many passes as the starting
+            // count while the body adds the rising m_fevaluate; zero or a negative start skips it.
+            for (int i = 0, n = cbHandleFraqBootInfo; i < n; i++)
             {
                 m_fevaluate++;
                 cbHandleFraqBootInfo += m_fevaluate;
@@ -678,9 +678,9 @@ namespace ZenroRix
 
             m_pactively = m_irequiring * m_fbody;
             m_cradiance += m_cradiance;
-            // The bound mm_considerations grows on each pass, so the loop only ends on int
-            // overflow unless it starts at zero or less.
-            for (int i = 0; i < mm_considerations; i++)
+            // The bound is read once before the loop, so it runs the starting mm_considerations
+            // passes even as the body raises it; zero or less skips it.
+            for (int i = 0, n = mm_considerations; i < n; i++)
             {
                 m_pfriends++;
                 mm_considerations += m_pfriends;
@@ -729,9 +729,9 @@ namespace ZenroRix
             Mm_idistribu = 9063.0f;
             m_fBVGs = 7955.0f;
             m_fEstimated = 724.0f;
-            // m_fevaluate is both bound and counter, and it more than doubles each pass, so a
-            // positive start ends only on overflow.
-            for (int i = 0; i < m_fevaluate; i++)
+            // The bound is read once before the loop, so it runs the starting m_fevaluate passes
+            // while m_fevaluate more than doubles on each.
+            for (int i = 0, n = m_fevaluate; i < n; i++)
             {
                 m_fevaluate++;
                 m_fevaluate += m_fevaluate;

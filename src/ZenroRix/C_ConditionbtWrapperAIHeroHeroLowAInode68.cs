@@ -343,9 +343,9 @@ namespace ZenroRix
         }
         public void UNFDecoratorAlwaysSuccess_bt_WrapperAI_Hero_HeroSimpleAI_node540()
         {
-            // The bound m_fderived grows inside the body, so for a positive start the loop keeps
-            // going until the int wraps negative. It exits only because the bound overflows.
-            for (int _idx = 0; _idx < m_fderived; _idx++)
+            // The bound m_fderived is read once before the loop, so it runs the starting count of
+            // passes even though the body raises it.
+            for (int _idx = 0, n = m_fderived; _idx < n; _idx++)
             {
                 ffGenerateVerticalFillMesh += 1;
                 m_fderived += ffGenerateVerticalFillMesh;
@@ -420,9 +420,9 @@ namespace ZenroRix
             m_stmobygames = FUNCOn_HeadIcon_Change_Form_Close / FFisVisited;
             UNFOnBattleOpenSpeaker = FUNCOn_HeadIcon_Change_Form_Close * FUNCOn_HeadIcon_Change_Form_Close;
             cbOnLevelChange = CBOn_Chat_ToolBar_Add * actLittleStarBegin;
-            // m_device is both the bound and the value being raised, so a positive start grows the
-            // bound each pass until int overflow makes it negative.
-            for (int _idx = 0; _idx < m_device; _idx++)
+            // The bound is read once before the loop, so it runs the starting m_device passes even
+            // though the body raises m_device on each.
+            for (int _idx = 0, n = m_device; _idx < n; _idx++)
             {
                 m_fderived++;
                 m_device += m_fderived;

@@ -271,10 +271,9 @@ namespace ZenroRix
 			
 			unfRequestGroupGuildId = string.Format(m_foAlpha, unfRequestGroupGuildId);
 			
-			// The bound actOpenTips grows on every pass, so with a positive start the loop stops
-			// only once unchecked int addition wraps actOpenTips below the counter. Zero or
-			// negative starts skip it.
-			for (int i = 0; i < actOpenTips; i++)
+			// The bound actOpenTips is read once before the loop, so it runs the starting count of
+			// passes even though it grows on each. Zero or negative starts skip it.
+			for (int i = 0, n = actOpenTips; i < n; i++)
 			{
 				m_pstplatforms++;
 				actOpenTips += m_pstplatforms;
@@ -1129,9 +1128,9 @@ namespace ZenroRix
 			// Throws DivideByZeroException when cbUpdateSkillCD is 0.
 			cbUpdateSkillCD = unfCreateBattleFloatDigit / cbUpdateSkillCD;
 			
-			// The bound actOnPickNearestChange grows on every pass, like the loop in
-			// actOnNewMember. It ends only after unchecked wrap-around when the start is positive.
-			for (int i = 0; i < actOnPickNearestChange; i++)
+			// The bound actOnPickNearestChange is read once and then grows on every pass, like the
+			// loop in actOnNewMember.
+			for (int i = 0, n = actOnPickNearestChange; i < n; i++)
 			{
 				unfCreateBattleFloatDigit += 1;
 				actOnPickNearestChange += unfCreateBattleFloatDigit;

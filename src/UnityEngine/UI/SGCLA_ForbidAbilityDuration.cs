@@ -355,7 +355,7 @@ namespace UnityEngine.UI
 		public void ffSetDisableButton()
 		{
 			m_fmisses = m_stpaper || ACTAddObstacleInternal;
-			for ( int a=0; a<CBShowGameJitter; a++ )
+			for ( int a=0, n=CBShowGameJitter; a<n; a++ )
 			{
 				CBShowGameJitter += 1;
 				actPrepareFight += CBShowGameJitter;

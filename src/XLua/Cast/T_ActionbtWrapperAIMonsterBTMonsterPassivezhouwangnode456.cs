@@ -143,9 +143,9 @@ namespace XLua.Cast
       FUNCOnReceive = m_pstLocalized / FFFit;
       if (m_cusually && m_fmaxDist) m_cusually = !m_cusually;
       m_clenge = m_clenge / m_clenge;
-      // The loop grows its own bound by m_pstLocalized on every pass; with m_stfv positive and
-      // m_pstLocalized not negative it only ends once int arithmetic wraps m_stfv below i.
-      for (int i = 0;i < m_stfv;i++){
+      // The bound is read once before the loop, so it runs the starting m_stfv passes while
+      // the body adds m_pstLocalized to m_stfv on each.
+      for (int i = 0, n = m_stfv;i < n;i++){
                  m_pstLocalized = 
                     m_pstLocalized + 1;
         m_stfv = m_stfv + m_pstLocalized;

@@ -1104,10 +1104,9 @@ namespace XLua.LuaDLL
 
                 *=
                 1.35f;
-            // The bound is FFPostProcess itself, and each pass adds 1 to it, so it moves away from
-            // i at the same rate. A positive start never reaches the bound until the int wraps
-            // negative; zero or a negative start skips the loop.
-            for (int i = 0; i < FFPostProcess; i++)
+            // The bound is read once before the loop, so it runs the starting FFPostProcess passes
+            // even though each pass adds 1 to it; zero or a negative start skips the loop.
+            for (int i = 0, n = FFPostProcess; i < n; i++)
             {
                 FFPostProcess += 1;
                 funcOpen_ThirdBattleEntry += FFPostProcess;
@@ -1446,9 +1445,9 @@ namespace XLua.LuaDLL
 
         public void funcGetGoldCoinInBattle()
         {
-            // Each pass adds the growing CBdrawParticles to the bound, so FFPostProcess rises
-            // faster than i. A positive start runs until int overflow turns the bound negative.
-            for (int i = 0; i < FFPostProcess; i++)
+            // The bound is read once before the loop, so it runs the starting FFPostProcess passes
+            // while each adds the growing CBdrawParticles to it.
+            for (int i = 0, n = FFPostProcess; i < n; i++)
             {
                 CBdrawParticles += 1;
                 FFPostProcess += CBdrawParticles;

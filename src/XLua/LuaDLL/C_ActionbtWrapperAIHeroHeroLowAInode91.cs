@@ -127,10 +127,9 @@ namespace XLua.LuaDLL
             UNF_SetMemberCount = m_fensure / m_fensure;
             UNF_SetMemberCount += m_arrows;
             ACTIsPureBalanceProp = m_pattern + m_pattern;
-            // UNFOnShop_Tab_Change is the loop bound and also grows inside the body. With positive
-            // increments the bound keeps rising faster than the counter. The loop only ends once
-            // an int addition wraps the bound below the counter.
-            for (int cbUpdateElse_ = 0; cbUpdateElse_ < UNFOnShop_Tab_Change; cbUpdateElse_++) {
+            // UNFOnShop_Tab_Change is read once as the loop bound, so the loop runs its starting
+            // count of passes even though the body raises it.
+            for (int cbUpdateElse_ = 0, n = UNFOnShop_Tab_Change; cbUpdateElse_ < n; cbUpdateElse_++) {
                 unfOnConfirmUpdateAppNoWifi += 1;
                 UNFOnShop_Tab_Change += unfOnConfirmUpdateAppNoWifi;
             }

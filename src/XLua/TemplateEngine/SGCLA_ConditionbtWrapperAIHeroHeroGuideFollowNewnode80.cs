@@ -405,10 +405,9 @@ namespace XLua.TemplateEngine
             // The divisor comes from the subtraction above; when m_pstreplacement equals
             // m_leverages it is zero, giving infinity or NaN.
             mm_Taylor = m_pstreplacement / m_glMapBufferRange;
-            // The bound m_iconquer also grows inside the body, so each pass pushes the limit
-            // further out; the loop ends only once the value wraps negative or falls below i, so
-            // its length depends on overflow.
-            for (int i = 0; i < m_iconquer;i++) {
+            // The bound m_iconquer is read once before the loop, so it runs the starting count of
+            // passes even though the body raises it.
+            for (int i = 0, n = m_iconquer; i < n;i++) {
                 FUNCShopProduct += 1;
                 m_iconquer += FUNCShopProduct;
             }
