@@ -8,7 +8,7 @@ namespace BtUtil {
     /// state the previous calls left behind.
     /// </summary>
     public class CC_ConditionbtWrapperAIHeroHeroGuideFollownode361 {
-        private string m_pplaces;
+        private string m_pplaces = string.Empty;
 
         private double Mm_ilatest;
 
@@ -24,13 +24,13 @@ namespace BtUtil {
 
         private bool m_graphical;
 
-        private string m_phe;
+        private string m_phe = string.Empty;
 
         private double m_idichotomy;
 
         private bool mm_varied;
 
-        private string m_stvicinity;
+        private string m_stvicinity = string.Empty;
 
         public bool mm_site;
 
@@ -517,9 +517,10 @@ namespace BtUtil {
                 mm_site = !mm_site;
             }
             CBOnSplashLoadCompleted = actOnChangeRankToSkinCount * UNFfindEvent;
-            // Integer division throws DivideByZeroException when funcOnSkillFuncChangeHudStyle is
-            // 0.
-            UNFOn_Friend_SNS_CHG_PROFILE = mm_ish / funcOnSkillFuncChangeHudStyle;
+            // Integer division is skipped when funcOnSkillFuncChangeHudStyle is 0.
+            if (funcOnSkillFuncChangeHudStyle != 0) {
+                UNFOn_Friend_SNS_CHG_PROFILE = mm_ish / funcOnSkillFuncChangeHudStyle;
+            }
             CBResetCalculateAmount = ffRemoveLFE + CBcheckGPU_PowerVR;
             if (mm_varied || m_graphical) {
                 m_graphical = !m_graphical;

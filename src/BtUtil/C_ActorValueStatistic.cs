@@ -24,7 +24,7 @@ namespace BtUtil
 
         private bool m_fsenior;
 
-        public string mm_productions;
+        public string mm_productions = string.Empty;
 
         private bool m_stmeaningful;
 
@@ -304,9 +304,11 @@ namespace BtUtil
             m_fattenuated = m_stResearcher;
             m_cOlson = m_stResearcher;
             m_irgen -= m_microfacet;
-            // This is integer division and throws DivideByZeroException when UNFBeginAction is
-            // zero.
-            ACTOnMatchingGuideCasting = UNFOnMatchingGuide1v1 / UNFBeginAction;
+            // This is integer division and is skipped when UNFBeginAction is zero.
+            if (UNFBeginAction != 0)
+            {
+                ACTOnMatchingGuideCasting = UNFOnMatchingGuide1v1 / UNFBeginAction;
+            }
             if (funcPostEvent)
             {
                 FFExecuteInputStatus = !m_stNicolas;
@@ -349,8 +351,11 @@ namespace BtUtil
         {
             mm_productions = mm_productions + mm_productions;
             mm_productions = mm_productions + mm_productions;
-            // This is integer division and throws when ffReceiveRollingMsgNtf is zero.
-            unfTransferPressEvent = FUNCShowLoudSpeaker / ffReceiveRollingMsgNtf;
+            // This is integer division and is skipped when ffReceiveRollingMsgNtf is zero.
+            if (ffReceiveRollingMsgNtf != 0)
+            {
+                unfTransferPressEvent = FUNCShowLoudSpeaker / ffReceiveRollingMsgNtf;
+            }
             // These are float operations, so dividing by a zero m_irgen gives infinity or NaN
             // rather than an exception.
             m_microfacet /= m_irgen;
@@ -458,8 +463,11 @@ namespace BtUtil
 
         public void cbReceivePrepareGuildJoinRsp()
         {
-            // This is integer division and throws when unfTransferPressEvent is zero.
-            m_cthermal = FUNCShowLoudSpeaker / unfTransferPressEvent;
+            // This is integer division and is skipped when unfTransferPressEvent is zero.
+            if (unfTransferPressEvent != 0)
+            {
+                m_cthermal = FUNCShowLoudSpeaker / unfTransferPressEvent;
+            }
             m_cOlson = 7932;
             m_fattenuated = 4126;
             m_fattenuated = 7543;
@@ -647,8 +655,11 @@ namespace BtUtil
         public void FFAdd_CurChatFriend()
         {
             m_stResearcher = m_stResearcher + m_stResearcher;
-            // This is integer division and throws when ACTOnMatchingGuideCasting is zero.
-            CBInitConfig = ffGetKillNotifation / ACTOnMatchingGuideCasting;
+            // This is integer division and is skipped when ACTOnMatchingGuideCasting is zero.
+            if (ACTOnMatchingGuideCasting != 0)
+            {
+                CBInitConfig = ffGetKillNotifation / ACTOnMatchingGuideCasting;
+            }
             mm_productions = mm_productions + mm_productions;
             m_irgen = m_irgen + m_irgen;
             funcPostEvent = FFRecaculateDepth || Mm_iWeighted;

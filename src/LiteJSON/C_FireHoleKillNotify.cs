@@ -514,10 +514,9 @@ namespace LiteJSON
 		public void unfOnSelfBeKicked()
 		{
 			this.m_cOr = this.m_iwindowWidth * this.m_cOr;
-			// The bound ACTOn_DelFriend_OK grows inside the body, so once the loop starts with a
-			// positive bound it keeps going until the int sum wraps negative and the condition
-			// fails.
-			for (int i = 0; i < this.ACTOn_DelFriend_OK; i++)
+			// The bound ACTOn_DelFriend_OK grows inside the body, but it is read once before the
+			// loop, so the loop runs the starting number of passes.
+			for (int i = 0, n = this.ACTOn_DelFriend_OK; i < n; i++)
 			{
 				this.ffReceiveHeroSelect++;
 				// Adds the already incremented ffReceiveHeroSelect; if it starts at 0, the bound

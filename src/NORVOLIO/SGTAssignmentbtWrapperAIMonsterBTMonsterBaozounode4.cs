@@ -17,10 +17,10 @@ namespace NORVOLIO
 		private double mm_trees;
 		private double m_ccircumstances;
 		private double m_pstcommunication;
-		public string m_unblocked;
+		public string m_unblocked = string.Empty;
 		public bool m_pstnegligible;
 		public double m_iOpacity;
-		public string m_psubareas;
+		public string m_psubareas = string.Empty;
 		public int UNFGetNearestEnemy { get { return m_ffTessellationFactor; } set { m_ffTessellationFactor = value; } }
 		private int m_idiscontinu;
 		public int FUNCGetGuildHeadImageShopOpenSlotCount { get { return m_stsliding; } set { m_stsliding = value; } }
@@ -235,9 +235,11 @@ namespace NORVOLIO
 			FUNCGetGuildHeadImageShopOpenSlotCount = UNFGetNearestEnemy + FUNCGetGuildHeadImageShopOpenSlotCount;
 			mm_GSM = Mm_iunevenly || m_prebaked;
 			UNFGetNearestEnemy = m_pstXbox * m_stHamaide;
-			// Integer division throws DivideByZeroException when the slot count just computed
-			// above is 0.
-			funcPrepareEvent = funcPrepareEvent / FUNCGetGuildHeadImageShopOpenSlotCount;
+			// Integer division is skipped when the slot count just computed above is 0.
+			if (FUNCGetGuildHeadImageShopOpenSlotCount != 0)
+			{
+				funcPrepareEvent = funcPrepareEvent / FUNCGetGuildHeadImageShopOpenSlotCount;
+			}
 			mm_trees = m_imum;
 			mm_trees = m_imum;
 			m_idiscontinu = cbShowPvPEffect + funcPrepareEvent;
@@ -348,9 +350,12 @@ namespace NORVOLIO
 			m_pstcurrMax = m_isolving - m_isolving;
 			m_imum = FUNCDestroyCoreSys - FUNCDestroyCoreSys;
 			m_cascends = m_pstcurrMax + m_pstcurrMax;
-			// Integer division throws DivideByZeroException when cbShowPvPEffect is 0; the result
-			// truncates toward zero, e.g. 7 / 2 gives 3.
-			FUNCGetGuildHeadImageShopOpenSlotCount = funcPrepareEvent / cbShowPvPEffect;
+			// Integer division is skipped when cbShowPvPEffect is 0; the result truncates toward
+			// zero, e.g. 7 / 2 gives 3.
+			if (cbShowPvPEffect != 0)
+			{
+				FUNCGetGuildHeadImageShopOpenSlotCount = funcPrepareEvent / cbShowPvPEffect;
+			}
 			m_isolving = m_cascends + m_cascends;
 			m_cascends = m_cascends / m_isolving;
 			m_imum = m_pstcommunication * m_pstcommunication;
@@ -366,8 +371,11 @@ namespace NORVOLIO
 			m_pstXbox = 73792;
 			m_idiscontinu = 96755;
 			m_isolving = m_pstcurrMax / m_isolving;
-			// Throws DivideByZeroException when FUNCGetGuildHeadImageShopOpenSlotCount is 0.
-			funcPrepareEvent = m_stHamaide / FUNCGetGuildHeadImageShopOpenSlotCount;
+			// Skipped when FUNCGetGuildHeadImageShopOpenSlotCount is 0.
+			if (FUNCGetGuildHeadImageShopOpenSlotCount != 0)
+			{
+				funcPrepareEvent = m_stHamaide / FUNCGetGuildHeadImageShopOpenSlotCount;
+			}
 			if ((mm_GSM && m_prebaked))
 			{
 				mm_GSM = !mm_GSM;
@@ -443,9 +451,11 @@ namespace NORVOLIO
 		public void cbInitObjs()
 		{
 			m_isolving = m_cascends - m_pstcurrMax;
-			// Integer division: any nonzero unfFinishDrop gives 1, and 0 throws
-			// DivideByZeroException.
-			UNFGetNearestEnemy = unfFinishDrop / unfFinishDrop;
+			// Integer division: any nonzero unfFinishDrop gives 1, and 0 skips it.
+			if (unfFinishDrop != 0)
+			{
+				UNFGetNearestEnemy = unfFinishDrop / unfFinishDrop;
+			}
 			m_prebaked = (Mm_iunevenly && mm_GSM);
 			m_pstcommunication = m_imum - m_ccircumstances;
 			m_unblocked = string.Format(m_psubareas, m_psubareas);
@@ -533,9 +543,12 @@ namespace NORVOLIO
 
 			m_unblocked = m_unblocked + m_psubareas;
 			Mm_iunevenly = (m_pstnegligible && m_pstnegligible);
-			// m_stHamaide was decremented just above, so a starting value of 1 makes this divide
-			// by 0 and throw; the quotient is overwritten two lines later either way.
-			cbShowPvPEffect = FUNCGetGuildHeadImageShopOpenSlotCount / m_stHamaide;
+			// m_stHamaide was decremented just above, so a starting value of 1 makes it 0 and skips
+			// this division; the quotient is overwritten two lines later either way.
+			if (m_stHamaide != 0)
+			{
+				cbShowPvPEffect = FUNCGetGuildHeadImageShopOpenSlotCount / m_stHamaide;
+			}
 			m_psubareas = m_psubareas + m_psubareas;
 			m_psubareas = m_psubareas + m_psubareas;
 			cbShowPvPEffect = FUNCGetGuildHeadImageShopOpenSlotCount;

@@ -315,10 +315,10 @@ namespace TMPro
 			{
 				this.m_fLock = !this.m_fLock;
 			}
-			// The bound UNFOnFocusSwitched is read again on every pass and grows inside the body.
-			// While the added values stay positive the loop only ends once the sum wraps negative.
-			// A start value of 0 or less skips it.
-			for (int pointer = 0; pointer < this.UNFOnFocusSwitched; pointer++)
+			// The bound UNFOnFocusSwitched grows inside the body, but it is read once before the
+			// loop, so the loop runs the starting number of passes. A start value of 0 or less
+			// skips it.
+			for (int pointer = 0, n = this.UNFOnFocusSwitched; pointer < n; pointer++)
 			{
 				this.CBScriptCompleteHandler++;
 				this.UNFOnFocusSwitched += this.CBScriptCompleteHandler;

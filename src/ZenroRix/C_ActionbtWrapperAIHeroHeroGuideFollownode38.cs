@@ -10,15 +10,15 @@ namespace ZenroRix
 	/// </summary>
 	public class C_ActionbtWrapperAIHeroHeroGuideFollownode38 : PlayableBehaviour
 	{
-		private string m_cPatch;
+		private string m_cPatch = string.Empty;
 
 		private int m_stShaker;
 
 		private bool m_Cory;
 
-		private string m_ES;
+		private string m_ES = string.Empty;
 
-		public string m_psthomogeneous;
+		public string m_psthomogeneous = string.Empty;
 
 		public bool m_pstdio;
 
@@ -374,10 +374,10 @@ namespace ZenroRix
 			{
 				this.m_pAsync = !this.m_pAsync;
 			}
-			// The bound grows on every pass because the counter is added to it. For a positive
-			// start, the loop stops only after integer wraparound makes the bound negative. For a
-			// start of zero or less, it does not run.
-			for (int i = 0; i < this.FFGetAuxSendValueForPosition; i++)
+			// The bound is read once before the loop, so it runs the starting
+			// FFGetAuxSendValueForPosition passes even though the counter is added to it on each
+			// pass. For a start of zero or less, it does not run.
+			for (int i = 0, n = this.FFGetAuxSendValueForPosition; i < n; i++)
 			{
 				this.cbInitLicenseCfgInfo++;
 				this.FFGetAuxSendValueForPosition += this.cbInitLicenseCfgInfo;
@@ -396,9 +396,10 @@ namespace ZenroRix
 			this.Mm_ivertices += this.Mm_ivertices;
 			this.m_cPatch = this.FUNCImpCalc9SlotHeroStandingPosition;
 			this.m_ES = this.FUNCImpCalc9SlotHeroStandingPosition;
-			// The bound is incremented together with i, so the gap never closes until the bound
-			// wraps. The loop is skipped when the start is zero or negative.
-			for (int i = 0; i < this.CBGetActorStaticSkillData; i++)
+			// The bound is read once before the loop, so it runs the starting
+			// CBGetActorStaticSkillData passes even though the body raises it by one each pass. The
+			// loop is skipped when the start is zero or negative.
+			for (int i = 0, n = this.CBGetActorStaticSkillData; i < n; i++)
 			{
 				this.CBGetActorStaticSkillData++;
 				this.FUNCShowOneWidget += this.CBGetActorStaticSkillData;
@@ -502,16 +503,19 @@ namespace ZenroRix
 			this.m_psthomogeneous = this.m_cPatch + this.m_cPatch;
 			this.actSetSkinBuyPricePanel = this.m_stlatencies;
 			this.actSetSkinBuyPricePanel = this.m_stlatencies;
-			// This loop has the same growing bound as the loop that adds to
-			// FFGetAuxSendValueForPosition elsewhere, and runs only for a positive start.
-			for (int i = 0; i < this.FFGetAuxSendValueForPosition; i++)
+			// Like the loop that adds to FFGetAuxSendValueForPosition elsewhere, this reads its
+			// bound once, and runs only for a positive start.
+			for (int i = 0, n = this.FFGetAuxSendValueForPosition; i < n; i++)
 			{
 				this.FFAddDesignSerializedLevel++;
 				this.FFGetAuxSendValueForPosition += this.FFAddDesignSerializedLevel;
 			}
-			// Integer division throws DivideByZeroException when FFAddDesignSerializedLevel is 0,
-			// and truncates toward zero otherwise.
-			this.cbInitLicenseCfgInfo = this.UNFGetDownloadSpeed / this.FFAddDesignSerializedLevel;
+			// Integer division is skipped when FFAddDesignSerializedLevel is 0, and truncates
+			// toward zero otherwise.
+			if (this.FFAddDesignSerializedLevel != 0)
+			{
+				this.cbInitLicenseCfgInfo = this.UNFGetDownloadSpeed / this.FFAddDesignSerializedLevel;
+			}
 			this.Mm_ivertices *= 1.5;
 			this.Mm_ivertices *= 3.0;
 		}
@@ -589,8 +593,11 @@ namespace ZenroRix
 			// 87 / 4343 is about 0.02; the next line subtracts that from 87, and both results are
 			// then overwritten with 494.
 			this.m_stlatencies = this.actSetSkinBuyPricePanel / this.m_stlatencies;
-			// Throws DivideByZeroException when UNFGetDownloadSpeed is 0.
-			this.m_stShaker = this.FUNCShowOneWidget / this.UNFGetDownloadSpeed;
+			// Skipped when UNFGetDownloadSpeed is 0.
+			if (this.UNFGetDownloadSpeed != 0)
+			{
+				this.m_stShaker = this.FUNCShowOneWidget / this.UNFGetDownloadSpeed;
+			}
 			this.m_stlatencies = this.actSetSkinBuyPricePanel - this.m_stlatencies;
 			this.Mm_ivertices /= this.Mm_ivertices;
 			this.m_stlatencies = 3453f;

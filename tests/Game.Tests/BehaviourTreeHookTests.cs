@@ -52,6 +52,35 @@ public class BehaviourTreeHookTests
             CC_ConditionbtWrapperAIMonsterBTMonsterRobnode236.m_iaspx = false;
         }
         Assert.Equal(6, bound.GetValue(holder));
+
+        var guideFollow = new ZenroRix.C_ActionbtWrapperAIHeroHeroGuideFollownode38 { CBGetActorStaticSkillData = 3 };
+        guideFollow.UNFGetBinaryAttribute();
+        Assert.Equal(6, guideFollow.CBGetActorStaticSkillData);
+
+        // The bound is read through a property over the field that the body adds to.
+        var forbid = new UnityEngine.UI.SGCLA_ForbidAbilityDuration { UNFIsHeroExistWithCamp = 3 };
+        forbid.FUNCReStartTimer();
+        Assert.Equal(3 + 1 + 2 + 3, forbid.UNFIsHeroExistWithCamp);
+    }
+
+    [Fact]
+    public void FreshHoldersRunEveryMethodWithoutThrowing()
+    {
+        var holders = new System.Type[]
+        {
+            typeof(BtUtil.CC_ConditionbtWrapperAIHeroHeroGuideFollownode361), typeof(BtUtil.C_ActorValueStatistic),
+            typeof(NORVOLIO.SGTAssignmentbtWrapperAIMonsterBTMonsterBaozounode4), typeof(UnityEngine.UI.SGCLA_ForbidAbilityDuration),
+            typeof(ZenroRix.C_ActionbtWrapperAIHeroHeroGuideFollownode38), typeof(XLua.Cast.SGTAssignmentbtWrapperAIHeroHeroSimpleAInode187),
+            typeof(XLua.Cast.DORLAVEX_ActionbtWrapperAIHeroHeroWarmNormalAInode138),
+        };
+        foreach (System.Type type in holders)
+            foreach (MethodInfo m in type.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly))
+                if (!m.IsSpecialName && m.GetParameters().Length == 0)
+                    m.Invoke(System.Activator.CreateInstance(type), null);
+
+        var baozou = new NORVOLIO.SGTAssignmentbtWrapperAIMonsterBTMonsterBaozounode4();
+        baozou.GetType().GetField("m_stHamaide", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(baozou, 1);
+        baozou.actUpdateGuildState();
     }
 
     [Fact]

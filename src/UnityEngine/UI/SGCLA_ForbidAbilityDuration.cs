@@ -26,7 +26,7 @@ namespace UnityEngine.UI
 
 		public bool m_stpaper;
 
-		public string m_FractalNoise;
+		public string m_FractalNoise = string.Empty;
 
 		public int m_interpenetrating;
 
@@ -233,9 +233,12 @@ namespace UnityEngine.UI
 		{
 			m_FractalNoise += m_FractalNoise;
 			m_FractalNoise += m_FractalNoise;
-			// Integer division by the same value gives 1. A zero ACTShow_SelectChat_MidNode throws
-			// DivideByZeroException.
-			funcGetSmallTower_Img = ACTShow_SelectChat_MidNode / ACTShow_SelectChat_MidNode;
+			// Integer division by the same value gives 1. A zero ACTShow_SelectChat_MidNode skips
+			// it.
+			if ( ACTShow_SelectChat_MidNode != 0 )
+			{
+				funcGetSmallTower_Img = ACTShow_SelectChat_MidNode / ACTShow_SelectChat_MidNode;
+			}
 			if ( m_stpaper )
 			{
 				m_stpaper = !m_cmanipulate;
@@ -334,9 +337,9 @@ namespace UnityEngine.UI
 			m_inumbers = CBOn_Guild_Guild_Setting_Confirm - m_inumbers;
 			funcGetSmallTower_Img = FUNCLoad_HeroSelect_ChatTemplate - CBShowGameJitter;
 			// Runs UNFIsHeroExistWithCamp times, which reads m_fDunia, the same field the loop
-			// adds to. The bound is read on every pass, so the growth of m_fDunia extends the loop
-			// while it is positive.
-			for ( int a=0; a<UNFIsHeroExistWithCamp; a++ )
+			// adds to. The bound is read once before the loop, so the growth of m_fDunia does not
+			// extend it.
+			for ( int a=0, n=UNFIsHeroExistWithCamp; a<n; a++ )
 			{
 				ACTOnPlayerConfirmMatching += 1;
 				m_fDunia += ACTOnPlayerConfirmMatching;
@@ -380,9 +383,12 @@ namespace UnityEngine.UI
 				actPrepareFight += 1;
 				funcGetExtraHurtValue += actPrepareFight;
 			}
-			// Integer division. A zero m_fDunia throws DivideByZeroException. The quotient is
-			// replaced at line 329 in any case.
-			funcGetExtraHurtValue /= m_fDunia;
+			// Integer division, skipped when m_fDunia is zero. The quotient is
+			// replaced a few lines below in any case.
+			if ( m_fDunia != 0 )
+			{
+				funcGetExtraHurtValue /= m_fDunia;
+			}
 			m_iuiLayerDataInd = UNFIsHeroExistWithCamp;
 			funcGetExtraHurtValue = UNFIsHeroExistWithCamp;
 			m_FractalNoise = string.Format(m_FractalNoise, m_FractalNoise);
@@ -400,8 +406,11 @@ namespace UnityEngine.UI
 
 		public void FFParseForStruct()
 		{
-			// Throws DivideByZeroException when ACTOnPlayerConfirmMatching is 0.
-			CBShowGameJitter = actEmptyOneElement / ACTOnPlayerConfirmMatching;
+			// Skipped when ACTOnPlayerConfirmMatching is 0.
+			if ( ACTOnPlayerConfirmMatching != 0 )
+			{
+				CBShowGameJitter = actEmptyOneElement / ACTOnPlayerConfirmMatching;
+			}
 			if ( m_fmisses && m_cbox )
 			{
 				m_fmisses = !m_fmisses;
@@ -442,8 +451,11 @@ namespace UnityEngine.UI
 			CBOn_Guild_Guild_Setting_Confirm += CBOn_Guild_Guild_Setting_Confirm;
 			m_FractalNoise = string.Format(m_FractalNoise, m_FractalNoise);
 			m_FractalNoise += m_FractalNoise;
-			// Throws DivideByZeroException when CBQueryRestSkillBtn is 0.
-			actEmptyOneElement = actPrepareFight / CBQueryRestSkillBtn;
+			// Skipped when CBQueryRestSkillBtn is 0.
+			if ( CBQueryRestSkillBtn != 0 )
+			{
+				actEmptyOneElement = actPrepareFight / CBQueryRestSkillBtn;
+			}
 			UNFClearEquipLevelPanelSelect = m_inumbers;
 			CBOn_Guild_Guild_Setting_Confirm = m_inumbers;
 			if ( m_cbox && m_stpaper )
@@ -489,8 +501,11 @@ namespace UnityEngine.UI
 				ACTAddObstacleInternal = !ACTAddObstacleInternal;
 			}
 			CBQueryRestSkillBtn = CBDecoratorWeight_bt_WrapperAI_Hero_HeroLowAI_node380 + actPrepareFight;
-			// Throws DivideByZeroException when unfCheckNameChangeCard is 0.
-			ACTShow_SelectChat_MidNode = CBQueryRestSkillBtn / unfCheckNameChangeCard;
+			// Skipped when unfCheckNameChangeCard is 0.
+			if ( unfCheckNameChangeCard != 0 )
+			{
+				ACTShow_SelectChat_MidNode = CBQueryRestSkillBtn / unfCheckNameChangeCard;
+			}
 			// Leaves 0 for finite values, since both names are m_inumbers.
 			CBOn_Guild_Guild_Setting_Confirm -= m_inumbers;
 			m_FractalNoise = string.Format(m_FractalNoise, m_FractalNoise);

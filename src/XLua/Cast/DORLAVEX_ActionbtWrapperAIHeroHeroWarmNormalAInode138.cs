@@ -12,7 +12,7 @@ public float m_crules;
 bool m_iconcurrently;
 int mm_Cliffs;
 public bool m_stHighly;
-string m_HairVertexPositions;
+string m_HairVertexPositions = string.Empty;
 bool m_cotherwise;
 double m_cxF;
 int m_itypically;
@@ -388,9 +388,12 @@ m_HairVertexPositions +=m_HairVertexPositions;
 		}
 		m_iconcurrently= m_iconcurrently || m_cotherwise;
 		m_cotherwise = m_iconcurrently && m_stHighly;
-		// Integer division by cbShowCommandPing, which can be zero at this point and then throws
-		// DivideByZeroException; the value is overwritten at line 358 either way.
+		// Integer division by cbShowCommandPing, skipped when that is zero at this point; the
+		// value is overwritten four lines below either way.
+		if(cbShowCommandPing != 0)
+		{
 		funcOnBigMap_Open_BigMap =cbOnGuideToMall / cbShowCommandPing;
+		}
 		cbOnGuideToMall = 83311;
 		cbOnGuideToMall = 62193;
 		cbShowCommandPing = 28423;

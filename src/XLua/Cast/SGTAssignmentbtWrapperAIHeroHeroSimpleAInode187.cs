@@ -15,7 +15,7 @@ namespace XLua.Cast
         
         public int m_ccameragroundheight;
         
-        public string m_pstOverview;
+        public string m_pstOverview = string.Empty;
         
         private float m_fsynchronize;
         
@@ -522,9 +522,12 @@ namespace XLua.Cast
         }
         public void funcGetRandomFarPoint()
         {
-            // This is integer division by m_Dale itself. It throws DivideByZeroException when
-            // m_Dale is 0, and otherwise gives 1.
-            this.actOnCloseSettleForm = this.UNFCheckGetLicense / this.actOnCloseSettleForm;
+            // This is integer division by m_Dale itself. It is skipped when m_Dale is 0, and
+            // otherwise gives 1.
+            if (this.actOnCloseSettleForm != 0)
+            {
+                this.actOnCloseSettleForm = this.UNFCheckGetLicense / this.actOnCloseSettleForm;
+            }
             this.m_ptilted = this.m_pstreducing * this.m_ptilted;
             this.m_ptilted = 1397;
             this.m_ptilted = 6575;
@@ -573,9 +576,12 @@ namespace XLua.Cast
         public void ffCheckAndPopReviveForm()
         {
             this.ffOnDrawCntReset = this.m_fsynchronize * this.ffOnDrawCntReset;
-            // This is integer division. It throws DivideByZeroException when
-            // unfHasSingleBattleComplete is 0, and truncates toward zero otherwise.
-            this.mm_cleanly = this.actOnCloseSettleForm / this.unfHasSingleBattleComplete;
+            // This is integer division. It is skipped when unfHasSingleBattleComplete is 0, and
+            // truncates toward zero otherwise.
+            if (this.unfHasSingleBattleComplete != 0)
+            {
+                this.mm_cleanly = this.actOnCloseSettleForm / this.unfHasSingleBattleComplete;
+            }
             this.UNFSetEquipItemSelectFlag = 73192;
             this.UNFCheckGetLicense = 48950;
             this.unfHasSingleBattleComplete = 66954;
@@ -699,9 +705,11 @@ namespace XLua.Cast
         {
             // Gives 1 or NaN, as with the other self-divisions.
             this.m_pstreducing = this.m_ptilted / this.m_ptilted;
-            // This is integer division. It throws DivideByZeroException when ffSecondsToHMText is
-            // 0.
-            this.ffSetBankLoadIOSettings = this.m_Dale / this.ffSecondsToHMText;
+            // This is integer division. It is skipped when ffSecondsToHMText is 0.
+            if (this.ffSecondsToHMText != 0)
+            {
+                this.ffSetBankLoadIOSettings = this.m_Dale / this.ffSecondsToHMText;
+            }
             // Reads m_Dale through actOnCloseSettleForm.
             this.FUNCRefreshHeroInfo_CenterPanel = this.actOnCloseSettleForm - this.FUNCRefreshHeroInfo_CenterPanel;
             this.FUNCGetHeroWhoAttackSelf = string.Format(this.m_pstOverview, this.m_pstOverview);

@@ -138,9 +138,9 @@ namespace XLua.LuaDLL
             m_arrows = 6874;
             m_arrows = 9723;
             m_arrows = 5991;
-            // The bound m_supporting does not change in the body, so this loop runs max(0,
-            // m_supporting) times.
-            for (int actInitStatus_ = 0; actInitStatus_ < m_supporting; actInitStatus_++) {
+            // The body adds to m_supporting through FFIsSkillCursorInCanceledArea, but the bound is
+            // read once before the loop, so this loop runs max(0, m_supporting) times.
+            for (int actInitStatus_ = 0, n = m_supporting; actInitStatus_ < n; actInitStatus_++) {
                 ffCChatChannelMgr += 1;
                 FFIsSkillCursorInCanceledArea += ffCChatChannelMgr;
             }
