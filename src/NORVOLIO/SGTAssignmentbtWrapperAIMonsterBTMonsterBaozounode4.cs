@@ -345,8 +345,8 @@ namespace NORVOLIO
 			m_pstcurrMax = m_isolving * m_isolving;
 			m_isolving = m_cascends;
 			m_isolving = m_cascends;
-			// Subtracting a value from itself gives 0, so m_cascends becomes 0 and the later
-			// m_cascends / m_isolving is 0/0, which is NaN.
+			// Subtracting a value from itself gives 0, so m_cascends and m_isolving become 0 and
+			// the division at the end is skipped, leaving m_cascends at 0 instead of NaN.
 			m_pstcurrMax = m_isolving - m_isolving;
 			m_imum = FUNCDestroyCoreSys - FUNCDestroyCoreSys;
 			m_cascends = m_pstcurrMax + m_pstcurrMax;
@@ -357,7 +357,10 @@ namespace NORVOLIO
 				FUNCGetGuildHeadImageShopOpenSlotCount = funcPrepareEvent / cbShowPvPEffect;
 			}
 			m_isolving = m_cascends + m_cascends;
-			m_cascends = m_cascends / m_isolving;
+			if (m_isolving != 0)
+			{
+				m_cascends = m_cascends / m_isolving;
+			}
 			m_imum = m_pstcommunication * m_pstcommunication;
 		}
 

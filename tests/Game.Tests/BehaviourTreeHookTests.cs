@@ -81,6 +81,8 @@ public class BehaviourTreeHookTests
         var baozou = new NORVOLIO.SGTAssignmentbtWrapperAIMonsterBTMonsterBaozounode4();
         baozou.GetType().GetField("m_stHamaide", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(baozou, 1);
         baozou.actUpdateGuildState();
+        baozou.cbSendItemUseMsgToServer();
+        Assert.Equal(0f, baozou.GetType().GetField("m_cascends", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(baozou));
     }
 
     [Fact]
